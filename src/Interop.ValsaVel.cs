@@ -1,0 +1,754 @@
+namespace ValsaVel
+{
+    
+    
+    /// <summary>
+    /// _DPelnelinOCXGridEvents_EventProvider
+    /// </summary>
+    internal sealed partial class _DPelnelinOCXGridEvents_EventProvider : _DPelnelinOCXGridEvents_Event, System.IDisposable
+    {
+        
+        // Private fields...
+        private System.WeakReference m_wkConnectionPointContainer;
+        /// <summary>
+        /// Holds one sink helper per successful add, for every event of this provider. It is null
+        /// until the first add and after the last remove, and it is null exactly when
+        /// m_ConnectionPoint is null.
+        /// </summary>
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        /// <summary>
+        /// Looked up lazily on the first add and released when the sink list drops to empty, so a
+        /// null value means no live subscriptions.
+        /// </summary>
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        // Constructor
+        public _DPelnelinOCXGridEvents_EventProvider(object connectionPointContainer)
+        {
+            // The cast fails here, at construction, if the object does not implement
+            // IConnectionPointContainer. The weak reference (trackResurrection false) means this
+            // provider does not keep the control alive, so the control must still be reachable
+            // when Init first runs.
+            m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainer)), false);
+        }
+        
+        // Private member methods...
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint pLocalvar = null;
+            System.Guid localGUID;
+            // System.Guid(byte[]) needs exactly 16 bytes. FindConnectionPoint takes this as the ID
+            // of the outgoing interface whose connection point is wanted, so these bytes must
+            // match what the control exposes.
+            localGUID = new System.Guid(new byte[] {
+                        168,
+                        101,
+                        74,
+                        198,
+                        154,
+                        173,
+                        86,
+                        72,
+                        130,
+                        24,
+                        17,
+                        128,
+                        238,
+                        252,
+                        222,
+                        101});
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref localGUID, out pLocalvar);
+            // The sink list is created only after the lookup succeeds. If FindConnectionPoint
+            // throws, both fields stay null and the next add retries Init.
+            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pLocalvar));
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        
+        // Event _DPelnelinOCXGridEvents_OnLButtonDblClkEventHandler 
+        /// <summary>
+        /// Event _DPelnelinOCXGridEvents_OnLButtonDblClkEventHandler
+        /// </summary>
+        public void add_OnLButtonDblClk(_DPelnelinOCXGridEvents_OnLButtonDblClkEventHandler value)
+        {
+            // One lock covers add and remove for every event of this provider, because they all
+            // share the connection point and the sink list.
+            lock (this) {
+                // A null connection point means there are no subscriptions yet, or the last one
+                // was removed. Either way Init must run again before Advise.
+                if((m_ConnectionPoint == null))
+                {
+                    Init();
+                }
+                // Each handler gets its own sink and its own Advise call, so N adds open N
+                // connections. The same handler added twice is advised twice and must be removed
+                // twice.
+                _DPelnelinOCXGridEvents_SinkHelper tmpSinkHelper = new _DPelnelinOCXGridEvents_SinkHelper();
+                int iSinkHelper = 0;
+                // Advise runs before the sink is stored. If it throws, nothing is added to the
+                // list, and the cookie is never recorded.
+                m_ConnectionPoint.Advise(tmpSinkHelper, out iSinkHelper);
+                // The cookie is the only way to undo this Advise; remove passes it to Unadvise.
+                tmpSinkHelper.m_dwCookie = iSinkHelper;
+                tmpSinkHelper.m_OnLButtonDblClkDelegate = value;
+                // Grid sinks for all six events share this list. The connection point stays alive
+                // while any grid event still has a handler.
+                m_aEventSinkHelpers.Add(tmpSinkHelper);
+            }
+        }
+
+        public void remove_OnLButtonDblClk(_DPelnelinOCXGridEvents_OnLButtonDblClkEventHandler value)
+        {
+            lock (this) {
+                // Null means nothing is subscribed, so removing a handler that was never added, or
+                // removing it twice, is a no-op.
+                if((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
+                // This counts sinks for all grid events, not only this one. It is read before
+                // RemoveAt, so a value of 1 means the list is empty after the removal.
+                int count = m_aEventSinkHelpers.Count;
+                for (int i = 0; (i < count); i = (i + 1))
+                {
+                    _DPelnelinOCXGridEvents_SinkHelper tmpSinkHelper = ((_DPelnelinOCXGridEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                    // Sinks created for other events have a null field for this event and are
+                    // skipped. Delegate.Equals matches on target and method, and a null value
+                    // never matches.
+                    if (((tmpSinkHelper.m_OnLButtonDblClkDelegate != null) 
+                                && tmpSinkHelper.m_OnLButtonDblClkDelegate.Equals(value)))
+                    {
+                        // Removing inside the loop is safe only because the loop breaks straight
+                        // after. Only the first matching sink is removed per call.
+                        m_aEventSinkHelpers.RemoveAt(i);
+                        m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                        // When the last sink of any event is gone, the connection point is
+                        // released, and both fields are nulled so the next add runs Init again.
+                        if ((count <= 1))
+                        {
+                            // This releases the runtime wrapper's hold on the connection point now
+                            // rather than at garbage collection.
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+        
+        // Event _DPelnelinOCXGridEvents_OnGridCellEditedEventHandler 
+        /// <summary>
+        /// Event _DPelnelinOCXGridEvents_OnGridCellEditedEventHandler
+        /// </summary>
+        public void add_OnGridCellEdited(_DPelnelinOCXGridEvents_OnGridCellEditedEventHandler value)
+        {
+            lock (this) {
+                if((m_ConnectionPoint == null))
+                {
+                    Init();
+                }
+                _DPelnelinOCXGridEvents_SinkHelper tmpSinkHelper = new _DPelnelinOCXGridEvents_SinkHelper();
+                int iSinkHelper = 0;
+                m_ConnectionPoint.Advise(tmpSinkHelper, out iSinkHelper);
+                tmpSinkHelper.m_dwCookie = iSinkHelper;
+                // Only this event's field is set on the new sink, which is how remove tells apart
+                // sinks for different events in the shared list.
+                tmpSinkHelper.m_OnGridCellEditedDelegate = value;
+                m_aEventSinkHelpers.Add(tmpSinkHelper);
+            }
+        }
+
+        public void remove_OnGridCellEdited(_DPelnelinOCXGridEvents_OnGridCellEditedEventHandler value)
+        {
+            lock (this) {
+                if((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
+                // Count covers every grid event, so the connection point is kept until the last
+                // grid handler of any kind is removed.
+                int count = m_aEventSinkHelpers.Count;
+                for (int i = 0; (i < count); i = (i + 1))
+                {
+                    _DPelnelinOCXGridEvents_SinkHelper tmpSinkHelper = ((_DPelnelinOCXGridEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                    if (((tmpSinkHelper.m_OnGridCellEditedDelegate != null) 
+                                && tmpSinkHelper.m_OnGridCellEditedDelegate.Equals(value)))
+                    {
+                        m_aEventSinkHelpers.RemoveAt(i);
+                        m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                        if ((count <= 1))
+                        {
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+        
+        // Event _DPelnelinOCXGridEvents_OnFillComboItemsEventHandler 
+        /// <summary>
+        /// Event _DPelnelinOCXGridEvents_OnFillComboItemsEventHandler
+        /// </summary>
+        public void add_OnFillComboItems(_DPelnelinOCXGridEvents_OnFillComboItemsEventHandler value)
+        {
+            lock (this) {
+                if((m_ConnectionPoint == null))
+                {
+                    Init();
+                }
+                _DPelnelinOCXGridEvents_SinkHelper tmpSinkHelper = new _DPelnelinOCXGridEvents_SinkHelper();
+                int iSinkHelper = 0;
+                m_ConnectionPoint.Advise(tmpSinkHelper, out iSinkHelper);
+                tmpSinkHelper.m_dwCookie = iSinkHelper;
+                // Only this event's field is set. Remove for another event never matches this
+                // sink.
+                tmpSinkHelper.m_OnFillComboItemsDelegate = value;
+                m_aEventSinkHelpers.Add(tmpSinkHelper);
+            }
+        }
+
+        public void remove_OnFillComboItems(_DPelnelinOCXGridEvents_OnFillComboItemsEventHandler value)
+        {
+            lock (this) {
+                if((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
+                int count = m_aEventSinkHelpers.Count;
+                for (int i = 0; (i < count); i = (i + 1))
+                {
+                    _DPelnelinOCXGridEvents_SinkHelper tmpSinkHelper = ((_DPelnelinOCXGridEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                    if (((tmpSinkHelper.m_OnFillComboItemsDelegate != null) 
+                                && tmpSinkHelper.m_OnFillComboItemsDelegate.Equals(value)))
+                    {
+                        m_aEventSinkHelpers.RemoveAt(i);
+                        m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                        if ((count <= 1))
+                        {
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+        
+        // Event _DPelnelinOCXGridEvents_OnFillListItemsEventHandler 
+        /// <summary>
+        /// Event _DPelnelinOCXGridEvents_OnFillListItemsEventHandler
+        /// </summary>
+        public void add_OnFillListItems(_DPelnelinOCXGridEvents_OnFillListItemsEventHandler value)
+        {
+            lock (this) {
+                if((m_ConnectionPoint == null))
+                {
+                    Init();
+                }
+                _DPelnelinOCXGridEvents_SinkHelper tmpSinkHelper = new _DPelnelinOCXGridEvents_SinkHelper();
+                int iSinkHelper = 0;
+                m_ConnectionPoint.Advise(tmpSinkHelper, out iSinkHelper);
+                tmpSinkHelper.m_dwCookie = iSinkHelper;
+                tmpSinkHelper.m_OnFillListItemsDelegate = value;
+                m_aEventSinkHelpers.Add(tmpSinkHelper);
+            }
+        }
+
+        public void remove_OnFillListItems(_DPelnelinOCXGridEvents_OnFillListItemsEventHandler value)
+        {
+            lock (this) {
+                if((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
+                // Count covers every grid event, not just this one.
+                int count = m_aEventSinkHelpers.Count;
+                for (int i = 0; (i < count); i = (i + 1))
+                {
+                    _DPelnelinOCXGridEvents_SinkHelper tmpSinkHelper = ((_DPelnelinOCXGridEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                    if (((tmpSinkHelper.m_OnFillListItemsDelegate != null) 
+                                && tmpSinkHelper.m_OnFillListItemsDelegate.Equals(value)))
+                    {
+                        m_aEventSinkHelpers.RemoveAt(i);
+                        m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                        if ((count <= 1))
+                        {
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+        
+        // Event _DPelnelinOCXGridEvents_OnCheckBoxClickedEventHandler 
+        /// <summary>
+        /// Event _DPelnelinOCXGridEvents_OnCheckBoxClickedEventHandler
+        /// </summary>
+        public void add_OnCheckBoxClicked(_DPelnelinOCXGridEvents_OnCheckBoxClickedEventHandler value)
+        {
+            lock (this) {
+                if((m_ConnectionPoint == null))
+                {
+                    Init();
+                }
+                _DPelnelinOCXGridEvents_SinkHelper tmpSinkHelper = new _DPelnelinOCXGridEvents_SinkHelper();
+                int iSinkHelper = 0;
+                m_ConnectionPoint.Advise(tmpSinkHelper, out iSinkHelper);
+                tmpSinkHelper.m_dwCookie = iSinkHelper;
+                // Only this event's field is set on the new sink.
+                tmpSinkHelper.m_OnCheckBoxClickedDelegate = value;
+                m_aEventSinkHelpers.Add(tmpSinkHelper);
+            }
+        }
+
+        public void remove_OnCheckBoxClicked(_DPelnelinOCXGridEvents_OnCheckBoxClickedEventHandler value)
+        {
+            lock (this) {
+                if((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
+                int count = m_aEventSinkHelpers.Count;
+                for (int i = 0; (i < count); i = (i + 1))
+                {
+                    _DPelnelinOCXGridEvents_SinkHelper tmpSinkHelper = ((_DPelnelinOCXGridEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                    if (((tmpSinkHelper.m_OnCheckBoxClickedDelegate != null) 
+                                && tmpSinkHelper.m_OnCheckBoxClickedDelegate.Equals(value)))
+                    {
+                        m_aEventSinkHelpers.RemoveAt(i);
+                        m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                        if ((count <= 1))
+                        {
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+        
+        // Event _DPelnelinOCXGridEvents_OnLButtonClickEventHandler 
+        /// <summary>
+        /// Event _DPelnelinOCXGridEvents_OnLButtonClickEventHandler
+        /// </summary>
+        public void add_OnLButtonClick(_DPelnelinOCXGridEvents_OnLButtonClickEventHandler value)
+        {
+            lock (this) {
+                if((m_ConnectionPoint == null))
+                {
+                    Init();
+                }
+                _DPelnelinOCXGridEvents_SinkHelper tmpSinkHelper = new _DPelnelinOCXGridEvents_SinkHelper();
+                int iSinkHelper = 0;
+                m_ConnectionPoint.Advise(tmpSinkHelper, out iSinkHelper);
+                tmpSinkHelper.m_dwCookie = iSinkHelper;
+                // Only this event's field is set on the new sink.
+                tmpSinkHelper.m_OnLButtonClickDelegate = value;
+                m_aEventSinkHelpers.Add(tmpSinkHelper);
+            }
+        }
+
+        public void remove_OnLButtonClick(_DPelnelinOCXGridEvents_OnLButtonClickEventHandler value)
+        {
+            lock (this) {
+                if((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
+                int count = m_aEventSinkHelpers.Count;
+                for (int i = 0; (i < count); i = (i + 1))
+                {
+                    _DPelnelinOCXGridEvents_SinkHelper tmpSinkHelper = ((_DPelnelinOCXGridEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                    if (((tmpSinkHelper.m_OnLButtonClickDelegate != null) 
+                                && tmpSinkHelper.m_OnLButtonClickDelegate.Equals(value)))
+                    {
+                        m_aEventSinkHelpers.RemoveAt(i);
+                        m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                        if ((count <= 1))
+                        {
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+        
+        #region IDisposable Support
+        /// <summary>
+        /// Dispose runs Finalize directly, then suppresses the finalizer so the same cleanup is not
+        /// run a second time when the provider is collected.
+        /// </summary>
+        public void Dispose()
+        {
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+        #endregion
+    }
+}
+namespace ValsaVel
+{
+    
+    
+    /// <summary>
+    /// _DPelnelinWeldControlEvents_EventProvider
+    /// </summary>
+    internal sealed partial class _DPelnelinWeldControlEvents_EventProvider : _DPelnelinWeldControlEvents_Event, System.IDisposable
+    {
+        
+        // Private fields...
+        private System.WeakReference m_wkConnectionPointContainer;
+        /// <summary>
+        /// Null exactly when m_ConnectionPoint is null. It holds one sink per SelChange add.
+        /// </summary>
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        // Constructor
+        public _DPelnelinWeldControlEvents_EventProvider(object connectionPointContainer)
+        {
+            // The cast fails at construction if the object is not an IConnectionPointContainer.
+            // The weak reference does not keep the control alive, so it must still be reachable
+            // when Init first runs.
+            m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainer)), false);
+        }
+        
+        // Private member methods...
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint pLocalvar = null;
+            System.Guid localGUID;
+            // System.Guid(byte[]) needs exactly 16 bytes, and they must match the outgoing
+            // interface the control exposes, or FindConnectionPoint fails.
+            localGUID = new System.Guid(new byte[] {
+                        183,
+                        145,
+                        24,
+                        174,
+                        73,
+                        250,
+                        78,
+                        74,
+                        170,
+                        36,
+                        81,
+                        196,
+                        85,
+                        207,
+                        139,
+                        129});
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref localGUID, out pLocalvar);
+            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pLocalvar));
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        
+        // Event _DPelnelinWeldControlEvents_SelChangeEventHandler 
+        /// <summary>
+        /// Event _DPelnelinWeldControlEvents_SelChangeEventHandler
+        /// </summary>
+        public void add_SelChange(_DPelnelinWeldControlEvents_SelChangeEventHandler value)
+        {
+            lock (this) {
+                if((m_ConnectionPoint == null))
+                {
+                    Init();
+                }
+                // Each add opens its own connection, so a handler added twice needs two removes.
+                _DPelnelinWeldControlEvents_SinkHelper tmpSinkHelper = new _DPelnelinWeldControlEvents_SinkHelper();
+                int iSinkHelper = 0;
+                m_ConnectionPoint.Advise(tmpSinkHelper, out iSinkHelper);
+                tmpSinkHelper.m_dwCookie = iSinkHelper;
+                tmpSinkHelper.m_SelChangeDelegate = value;
+                m_aEventSinkHelpers.Add(tmpSinkHelper);
+            }
+        }
+
+        public void remove_SelChange(_DPelnelinWeldControlEvents_SelChangeEventHandler value)
+        {
+            lock (this) {
+                if((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
+                // Read before RemoveAt, so a value of 1 means this removal empties the list.
+                int count = m_aEventSinkHelpers.Count;
+                for (int i = 0; (i < count); i = (i + 1))
+                {
+                    _DPelnelinWeldControlEvents_SinkHelper tmpSinkHelper = ((_DPelnelinWeldControlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                    if (((tmpSinkHelper.m_SelChangeDelegate != null) 
+                                && tmpSinkHelper.m_SelChangeDelegate.Equals(value)))
+                    {
+                        m_aEventSinkHelpers.RemoveAt(i);
+                        m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                        // The last remove releases the connection point and nulls both fields, so
+                        // the next add runs Init again.
+                        if ((count <= 1))
+                        {
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+        
+        #region IDisposable Support
+        /// <summary>
+        /// Finalize is run directly, then suppressed so the cleanup does not run again when the
+        /// provider is collected.
+        /// </summary>
+        public void Dispose()
+        {
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+        #endregion
+    }
+}
+namespace ValsaVel
+{
+    
+    
+    /// <summary>
+    /// _DPelnelinMaterialControlEvents_EventProvider
+    /// </summary>
+    internal sealed partial class _DPelnelinMaterialControlEvents_EventProvider : _DPelnelinMaterialControlEvents_Event, System.IDisposable
+    {
+        
+        // Private fields...
+        private System.WeakReference m_wkConnectionPointContainer;
+        /// <summary>
+        /// Null exactly when m_ConnectionPoint is null. It holds one sink per SelChange add.
+        /// </summary>
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        // Constructor
+        public _DPelnelinMaterialControlEvents_EventProvider(object connectionPointContainer)
+        {
+            // The cast fails at construction if the object is not an IConnectionPointContainer.
+            // The control must still be reachable when Init first runs.
+            m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainer)), false);
+        }
+        
+        // Private member methods...
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint pLocalvar = null;
+            System.Guid localGUID;
+            // Exactly 16 bytes, matching the outgoing interface the control exposes.
+            localGUID = new System.Guid(new byte[] {
+                        142,
+                        141,
+                        213,
+                        30,
+                        86,
+                        196,
+                        181,
+                        75,
+                        183,
+                        68,
+                        101,
+                        111,
+                        38,
+                        177,
+                        10,
+                        51});
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref localGUID, out pLocalvar);
+            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pLocalvar));
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        
+        // Event _DPelnelinMaterialControlEvents_SelChangeEventHandler 
+        /// <summary>
+        /// Event _DPelnelinMaterialControlEvents_SelChangeEventHandler
+        /// </summary>
+        public void add_SelChange(_DPelnelinMaterialControlEvents_SelChangeEventHandler value)
+        {
+            lock (this) {
+                if((m_ConnectionPoint == null))
+                {
+                    Init();
+                }
+                // Each add opens its own connection, so a handler added twice needs two removes.
+                _DPelnelinMaterialControlEvents_SinkHelper tmpSinkHelper = new _DPelnelinMaterialControlEvents_SinkHelper();
+                int iSinkHelper = 0;
+                m_ConnectionPoint.Advise(tmpSinkHelper, out iSinkHelper);
+                tmpSinkHelper.m_dwCookie = iSinkHelper;
+                tmpSinkHelper.m_SelChangeDelegate = value;
+                m_aEventSinkHelpers.Add(tmpSinkHelper);
+            }
+        }
+
+        public void remove_SelChange(_DPelnelinMaterialControlEvents_SelChangeEventHandler value)
+        {
+            lock (this) {
+                if((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
+                int count = m_aEventSinkHelpers.Count;
+                for (int i = 0; (i < count); i = (i + 1))
+                {
+                    _DPelnelinMaterialControlEvents_SinkHelper tmpSinkHelper = ((_DPelnelinMaterialControlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                    if (((tmpSinkHelper.m_SelChangeDelegate != null) 
+                                && tmpSinkHelper.m_SelChangeDelegate.Equals(value)))
+                    {
+                        m_aEventSinkHelpers.RemoveAt(i);
+                        m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                        // Count was read before RemoveAt, so this branch runs when the list is now
+                        // empty. The next add reinitializes.
+                        if ((count <= 1))
+                        {
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+        
+        #region IDisposable Support
+        public void Dispose()
+        {
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+        #endregion
+    }
+}
+namespace ValsaVel
+{
+    
+    
+    /// <summary>
+    /// _DPelnelinModelRoleControlEvents_EventProvider
+    /// </summary>
+    internal sealed partial class _DPelnelinModelRoleControlEvents_EventProvider : _DPelnelinModelRoleControlEvents_Event, System.IDisposable
+    {
+        
+        // Private fields...
+        private System.WeakReference m_wkConnectionPointContainer;
+        /// <summary>
+        /// Null exactly when m_ConnectionPoint is null. It holds one sink per SelChange add.
+        /// </summary>
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        // Constructor
+        public _DPelnelinModelRoleControlEvents_EventProvider(object connectionPointContainer)
+        {
+            // The cast fails at construction if the object is not an IConnectionPointContainer.
+            // The control must still be reachable when Init first runs.
+            m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainer)), false);
+        }
+        
+        // Private member methods...
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint pLocalvar = null;
+            System.Guid localGUID;
+            // Exactly 16 bytes, matching the outgoing interface the control exposes.
+            localGUID = new System.Guid(new byte[] {
+                        75,
+                        24,
+                        43,
+                        67,
+                        197,
+                        182,
+                        174,
+                        79,
+                        141,
+                        200,
+                        45,
+                        31,
+                        135,
+                        183,
+                        61,
+                        78});
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref localGUID, out pLocalvar);
+            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pLocalvar));
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        
+        // Event _DPelnelinModelRoleControlEvents_SelChangeEventHandler 
+        /// <summary>
+        /// Event _DPelnelinModelRoleControlEvents_SelChangeEventHandler
+        /// </summary>
+        public void add_SelChange(_DPelnelinModelRoleControlEvents_SelChangeEventHandler value)
+        {
+            lock (this) {
+                if((m_ConnectionPoint == null))
+                {
+                    Init();
+                }
+                // Each add opens its own connection, so a handler added twice needs two removes.
+                _DPelnelinModelRoleControlEvents_SinkHelper tmpSinkHelper = new _DPelnelinModelRoleControlEvents_SinkHelper();
+                int iSinkHelper = 0;
+                m_ConnectionPoint.Advise(tmpSinkHelper, out iSinkHelper);
+                tmpSinkHelper.m_dwCookie = iSinkHelper;
+                tmpSinkHelper.m_SelChangeDelegate = value;
+                m_aEventSinkHelpers.Add(tmpSinkHelper);
+            }
+        }
+
+        public void remove_SelChange(_DPelnelinModelRoleControlEvents_SelChangeEventHandler value)
+        {
+            lock (this) {
+                if((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
+                int count = m_aEventSinkHelpers.Count;
+                for (int i = 0; (i < count); i = (i + 1))
+                {
+                    _DPelnelinModelRoleControlEvents_SinkHelper tmpSinkHelper = ((_DPelnelinModelRoleControlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                    if (((tmpSinkHelper.m_SelChangeDelegate != null) 
+                                && tmpSinkHelper.m_SelChangeDelegate.Equals(value)))
+                    {
+                        m_aEventSinkHelpers.RemoveAt(i);
+                        m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                        // Count was read before RemoveAt, so this branch runs when the list is now
+                        // empty. The next add reinitializes.
+                        if ((count <= 1))
+                        {
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+        
+        #region IDisposable Support
+        public void Dispose()
+        {
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+        #endregion
+    }
+}

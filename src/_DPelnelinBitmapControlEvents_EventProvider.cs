@@ -1,0 +1,69 @@
+namespace ValsaVel
+{
+    using System;
+    using System.Collections;
+    using System.Reflection;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    // Metadata-generated wrapper for events exposed by the COM object
+    internal sealed partial class _DPelnelinBitmapControlEvents_EventProvider : 
+        _DPelnelinBitmapControlEvents_Event, 
+        IDisposable
+    {
+        
+        // Field to hold the connection point container object for this event source.
+        private WeakReference m_wkConnectionPointContainer;
+        
+        // Collection of EventSinkHelper objects representing event sinks connected via this event provider
+        private ArrayList m_aEventSinkHelpers;
+        
+        /// <summary>
+        /// Null until Init runs. Init fills it together with the sink list.
+        /// </summary>
+        private IConnectionPoint m_ConnectionPoint;
+        
+        // Initializes metadata-generated event source wrapper
+        private void Init()
+        {
+            IConnectionPoint tmp;
+            Guid g;
+            // These 16 bytes form the interface ID passed to FindConnectionPoint on the weakly
+            // held container.
+            g = new Guid(new Byte[] {
+                        244,
+                        224,
+                        75,
+                        219,
+                        151,
+                        116,
+                        131,
+                        77,
+                        162,
+                        113,
+                        43,
+                        29,
+                        163,
+                        194,
+                        15,
+                        110});
+            ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref g, out tmp);
+            m_ConnectionPoint = ((IConnectionPoint)(tmp));
+            m_aEventSinkHelpers = new ArrayList();
+        }
+        
+        public _DPelnelinBitmapControlEvents_EventProvider(object pContainer)
+        {
+            // Held weakly so the provider does not keep the control alive. The cast fails if
+            // pContainer lacks IConnectionPointContainer.
+            m_wkConnectionPointContainer = new WeakReference(((IConnectionPointContainer)(pContainer)));
+        }
+        
+        // Clean up class instance
+        public void Dispose()
+        {
+            // Runs Finalize via reflection, then suppresses finalization so it does not run twice.
+            GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null).Invoke(this, null);
+            GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,70 @@
+namespace ValsaVel
+{
+    using System;
+    using System.Collections;
+    using System.Reflection;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    // Metadata-generated wrapper for events exposed by the COM object
+    internal sealed partial class _DPelnelinStaticPromptEvents_EventProvider : 
+        _DPelnelinStaticPromptEvents_Event, 
+        IDisposable
+    {
+        
+        // Field to hold the connection point container object for this event source.
+        private WeakReference m_wkConnectionPointContainer;
+        
+        // Collection of EventSinkHelper objects representing event sinks connected via this event provider
+        private ArrayList m_aEventSinkHelpers;
+        
+        /// <summary>
+        /// Null until Init runs. Init sets it together with the sink list.
+        /// </summary>
+        private IConnectionPoint m_ConnectionPoint;
+        
+        // Initializes metadata-generated event source wrapper
+        private void Init()
+        {
+            IConnectionPoint tmp;
+            Guid g;
+            // These 16 bytes form the interface ID looked up through FindConnectionPoint on the
+            // weakly held container.
+            g = new Guid(new Byte[] {
+                        25,
+                        66,
+                        54,
+                        162,
+                        96,
+                        246,
+                        235,
+                        73,
+                        134,
+                        245,
+                        32,
+                        246,
+                        104,
+                        99,
+                        85,
+                        107});
+            ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref g, out tmp);
+            m_ConnectionPoint = ((IConnectionPoint)(tmp));
+            m_aEventSinkHelpers = new ArrayList();
+        }
+        
+        public _DPelnelinStaticPromptEvents_EventProvider(object pContainer)
+        {
+            // A weak reference avoids keeping the control alive. The cast throws if pContainer
+            // lacks IConnectionPointContainer.
+            m_wkConnectionPointContainer = new WeakReference(((IConnectionPointContainer)(pContainer)));
+        }
+        
+        // Clean up class instance
+        public void Dispose()
+        {
+            // Runs Finalize through reflection, then suppresses finalization to avoid a second
+            // run.
+            GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null).Invoke(this, null);
+            GC.SuppressFinalize(this);
+        }
+    }
+}

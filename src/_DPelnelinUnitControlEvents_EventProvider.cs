@@ -1,0 +1,157 @@
+namespace ValsaVel
+{
+    using System;
+    using System.Collections;
+    using System.Reflection;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    // Metadata-generated wrapper for events exposed by the COM object
+    internal sealed partial class _DPelnelinUnitControlEvents_EventProvider : 
+        _DPelnelinUnitControlEvents_Event, 
+        IDisposable
+    {
+        
+        // Field to hold the connection point container object for this event source.
+        private WeakReference m_wkConnectionPointContainer;
+        
+        // Collection of EventSinkHelper objects representing event sinks connected via this event provider
+        private ArrayList m_aEventSinkHelpers;
+        
+        /// <summary>
+        /// Null means no sink is advised. add_ValueChanged calls Init when it finds null.
+        /// </summary>
+        private IConnectionPoint m_ConnectionPoint;
+        
+        // Initializes metadata-generated event source wrapper
+        private void Init()
+        {
+            IConnectionPoint tmp;
+            Guid g;
+            // These 16 bytes form the event interface ID. A collected container leaves Target null
+            // and the lookup then throws.
+            g = new Guid(new Byte[] {
+                        202,
+                        219,
+                        114,
+                        24,
+                        155,
+                        131,
+                        135,
+                        69,
+                        156,
+                        8,
+                        252,
+                        202,
+                        183,
+                        72,
+                        132,
+                        150});
+            ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref g, out tmp);
+            m_ConnectionPoint = ((IConnectionPoint)(tmp));
+            // Created alongside the connection point, so both are null or both set.
+            m_aEventSinkHelpers = new ArrayList();
+        }
+        
+        // Method to allow caller to register a delegate to receive events
+        public void add_ValueChanged(_DPelnelinUnitControlEvents_ValueChangedEventHandler obj)
+        {
+            _DPelnelinUnitControlEvents_SinkHelper pSinkHelper;
+            int iCookie;
+            bool lockTaken = false;
+            try
+            {
+                // Add and remove both lock this instance. lockTaken ensures Exit runs only if
+                // Enter succeeded.
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if ((m_ConnectionPoint == null))
+                {
+                    // Runs on first use and after the last handler was removed, because removal
+                    // nulls the connection point.
+                    Init();
+                }
+                pSinkHelper = new _DPelnelinUnitControlEvents_SinkHelper();
+                iCookie = 0;
+                // Each handler gets its own sink. If Advise throws, nothing reaches the list.
+                this.m_ConnectionPoint.Advise(pSinkHelper, out iCookie);
+                // Unadvise later needs exactly this cookie.
+                pSinkHelper.m_dwCookie = iCookie;
+                pSinkHelper.m_ValueChangedDelegate = obj;
+                // The same delegate added twice gives two sinks, which need two removals.
+                m_aEventSinkHelpers.Add(pSinkHelper);
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+        
+        // Method to remove a registered event delegate
+        public void remove_ValueChanged(_DPelnelinUnitControlEvents_ValueChangedEventHandler obj)
+        {
+            int iEventCounter;
+            int iLimit;
+            _DPelnelinUnitControlEvents_SinkHelper pSinkHelper;
+            bool lockTaken = false;
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                // A null list means nothing is connected, so removing an unknown handler is a
+                // no-op.
+                if ((m_aEventSinkHelpers != null))
+                {
+                    // The count is taken before removal. Breaking at the first match keeps the
+                    // index inside the shrinking list.
+                    iLimit = m_aEventSinkHelpers.Count;
+                    for (iEventCounter = 0; (iEventCounter < iLimit); iEventCounter = (iEventCounter + 1))
+                    {
+                        pSinkHelper = ((_DPelnelinUnitControlEvents_SinkHelper)(m_aEventSinkHelpers[iEventCounter]));
+                        if (((pSinkHelper.m_ValueChangedDelegate != null) 
+                                    && pSinkHelper.m_ValueChangedDelegate.Equals(obj)))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(iEventCounter);
+                            this.m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
+                            // With more sinks left, for example iLimit 3 leaving 2, the connection
+                            // point stays.
+                            if ((iLimit > 1))
+                            {
+                                break;
+                            }
+                            // Last sink removed, so release the connection point and null both
+                            // fields so the next add runs Init.
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                            break;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+        
+        public _DPelnelinUnitControlEvents_EventProvider(object pContainer)
+        {
+            // A weak reference keeps the control's lifetime independent of this provider. The cast
+            // fails if pContainer lacks IConnectionPointContainer.
+            m_wkConnectionPointContainer = new WeakReference(((IConnectionPointContainer)(pContainer)));
+        }
+        
+        // Clean up class instance
+        public void Dispose()
+        {
+            // Runs Finalize through reflection now, then suppresses finalization so it does not
+            // run again.
+            GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null).Invoke(this, null);
+            GC.SuppressFinalize(this);
+        }
+    }
+}
