@@ -4,6 +4,11 @@ namespace ValsaVel
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
+    [ComImport, Guid("4076768B-993C-48DC-9017-D6BA682946A2"), CoClass(typeof(PelnelinComboProfileClass))]
+    public interface PelnelinComboProfile : _DPelnelinProfileControl, _DPelnelinProfileControlEvents_Event
+    {
+    }
+
     /// <summary>
     /// The runtime creates this control from the class GUID, and every extern member forwards to
     /// the native object. The events come from the source interface named here.
@@ -39,5 +44,8 @@ namespace ValsaVel
         /// </summary>
         [DispId(0x1b), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetUnits([MarshalAs(UnmanagedType.IUnknown)] object pUnitsMan);
+        public virtual extern event _DPelnelinProfileControlEvents_ProfileChangedEventHandler ProfileChanged;
+        public virtual extern event _DPelnelinProfileControlEvents_CheckPressedEventHandler CheckPressed;
+        public virtual extern event _DPelnelinProfileControlEvents_DropDownEventHandler DropDown;
     }
 }

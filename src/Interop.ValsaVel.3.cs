@@ -1,4 +1,10 @@
 namespace ValsaVel {
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("17E26038-9908-4532-9B64-FF56752EDDB5")]
+    [System.Runtime.InteropServices.CoClass(typeof(PelnelinOCXGridClass))]
+    public interface PelnelinOCXGrid : _DPelnelinOCXGrid, _DPelnelinOCXGridEvents_Event {
+    }
+    
     /// <summary>
     /// COM wrapper for the native grid control. Every member is an extern InternalCall, so the
     /// runtime forwards calls to the COM object, and the members here must stay in step with the
@@ -323,6 +329,19 @@ namespace ValsaVel {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(-552)]
         public virtual extern void AboutBox();
+        
+        public virtual extern event _DPelnelinOCXGridEvents_OnLButtonDblClkEventHandler OnLButtonDblClk;
+        public virtual extern event _DPelnelinOCXGridEvents_OnGridCellEditedEventHandler OnGridCellEdited;
+        public virtual extern event _DPelnelinOCXGridEvents_OnFillComboItemsEventHandler OnFillComboItems;
+        public virtual extern event _DPelnelinOCXGridEvents_OnFillListItemsEventHandler OnFillListItems;
+        public virtual extern event _DPelnelinOCXGridEvents_OnCheckBoxClickedEventHandler OnCheckBoxClicked;
+        public virtual extern event _DPelnelinOCXGridEvents_OnLButtonClickEventHandler OnLButtonClick;
+    }
+    
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("1DCFA644-9428-44B4-930D-CB1ABA8BD352")]
+    [System.Runtime.InteropServices.CoClass(typeof(PelnelinWeldControlClass))]
+    public interface PelnelinWeldControl : _DPelnelinWeldControl, _DPelnelinWeldControlEvents_Event {
     }
     
     /// <summary>
@@ -351,6 +370,8 @@ namespace ValsaVel {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(4)]
         public virtual extern bool IsCombiWelding();
+        
+        public virtual extern event _DPelnelinWeldControlEvents_SelChangeEventHandler SelChange;
     }
     
     /// <summary>

@@ -202,6 +202,21 @@ namespace ValsaVel
     }
 
     /// <summary>
+    /// The grid's events as .NET events; the runtime hands out a _DPelnelinOCXGridEvents_EventProvider
+    /// for this interface, which connects one sink per handler to the grid's connection point.
+    /// </summary>
+    [ComEventInterface(typeof(_DPelnelinOCXGridEvents), typeof(_DPelnelinOCXGridEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DPelnelinOCXGridEvents_Event
+    {
+        event _DPelnelinOCXGridEvents_OnLButtonDblClkEventHandler OnLButtonDblClk;
+        event _DPelnelinOCXGridEvents_OnGridCellEditedEventHandler OnGridCellEdited;
+        event _DPelnelinOCXGridEvents_OnFillComboItemsEventHandler OnFillComboItems;
+        event _DPelnelinOCXGridEvents_OnFillListItemsEventHandler OnFillListItems;
+        event _DPelnelinOCXGridEvents_OnCheckBoxClickedEventHandler OnCheckBoxClicked;
+        event _DPelnelinOCXGridEvents_OnLButtonClickEventHandler OnLButtonClick;
+    }
+
+    /// <summary>
     /// Dispatch interface for the profile picker; the accepted class and class group lists added
     /// here limit which profiles it offers, and Reset clears its state.
     /// </summary>
@@ -244,6 +259,14 @@ namespace ValsaVel
         void DropDown(int bShow, int x, int y);
     }
 
+    [ComEventInterface(typeof(_DPelnelinProfileControlEvents), typeof(_DPelnelinProfileControlEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DPelnelinProfileControlEvents_Event
+    {
+        event _DPelnelinProfileControlEvents_ProfileChangedEventHandler ProfileChanged;
+        event _DPelnelinProfileControlEvents_CheckPressedEventHandler CheckPressed;
+        event _DPelnelinProfileControlEvents_DropDownEventHandler DropDown;
+    }
+
     /// <summary>
     /// Event source for the unit control; only a value change is reported, with no arguments, so a
     /// handler must read the new value back from the control itself.
@@ -253,6 +276,12 @@ namespace ValsaVel
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void ValueChanged();
+    }
+
+    [ComEventInterface(typeof(_DPelnelinUnitControlEvents), typeof(_DPelnelinUnitControlEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DPelnelinUnitControlEvents_Event
+    {
+        event _DPelnelinUnitControlEvents_ValueChangedEventHandler ValueChanged;
     }
 
     /// <summary>

@@ -52,6 +52,14 @@ namespace ValsaVel
     [global::System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DPelnelinWeldControlEvents_SelChangeEventHandler([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string name);
 
+    [global::System.Runtime.InteropServices.ComEventInterface(typeof(_DPelnelinWeldControlEvents), typeof(_DPelnelinWeldControlEvents_EventProvider))]
+    [global::System.Runtime.InteropServices.ComVisible(false)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public interface _DPelnelinWeldControlEvents_Event
+    {
+        event _DPelnelinWeldControlEvents_SelChangeEventHandler SelChange;
+    }
+
     /// <summary>
     /// Source interface for the bolt and anchor picker. Each DispId from 1 to 6 pairs with one of
     /// the parameterless delegates below, and a handler is tied to the notification only by that
@@ -105,6 +113,19 @@ namespace ValsaVel
 
     [global::System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DBoltStandardsEvents_BoltStandardChangedEventHandler();
+
+    [global::System.Runtime.InteropServices.ComEventInterface(typeof(_DBoltStandardsEvents), typeof(_DBoltStandardsEvents_EventProvider))]
+    [global::System.Runtime.InteropServices.ComVisible(false)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public interface _DBoltStandardsEvents_Event
+    {
+        event _DBoltStandardsEvents_BoltStandardChangedEventHandler BoltStandardChanged;
+        event _DBoltStandardsEvents_BoltMaterialChangedEventHandler BoltMaterialChanged;
+        event _DBoltStandardsEvents_BoltSetChangedEventHandler BoltSetChanged;
+        event _DBoltStandardsEvents_BoltDiameterChangedEventHandler BoltDiameterChanged;
+        event _DBoltStandardsEvents_BoltChangedEventHandler BoltChanged;
+        event _DBoltStandardsEvents_AnchorLengthChangedEventHandler AnchorLengthChanged;
+    }
 
     /// <summary>
     /// Setup surface of the label designer. Several setters take an object marshalled as a raw
@@ -210,6 +231,14 @@ namespace ValsaVel
     [global::System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DLabelDesignerEvents_OnTextChangedEventHandler();
 
+    [global::System.Runtime.InteropServices.ComEventInterface(typeof(_DLabelDesignerEvents), typeof(_DLabelDesignerEvents_EventProvider))]
+    [global::System.Runtime.InteropServices.ComVisible(false)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public interface _DLabelDesignerEvents_Event
+    {
+        event _DLabelDesignerEvents_OnTextChangedEventHandler OnTextChanged;
+    }
+
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("5863B4CA-A423-468F-8BDF-B56EFCD3EAA3")]
     [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
@@ -255,6 +284,25 @@ namespace ValsaVel
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
         [global::System.Runtime.InteropServices.DispId(14)]
         void Function();
+    }
+
+    /// <summary>
+    /// The label designer shape's source interface. It declares no events, so its sink and
+    /// provider only connect and disconnect.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.Guid("76EE5972-6E6B-44AD-B0D7-5AB53AD7379A")]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface _DLabelDesignerShapeEvents
+    {
+    }
+
+    [global::System.Runtime.InteropServices.ComEventInterface(typeof(_DLabelDesignerShapeEvents), typeof(_DLabelDesignerShapeEvents_EventProvider))]
+    [global::System.Runtime.InteropServices.ComVisible(false)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public interface _DLabelDesignerShapeEvents_Event
+    {
     }
 
     /// <summary>

@@ -1,5 +1,12 @@
 namespace ValsaVel
 {
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.Guid("5863B4CA-A423-468F-8BDF-B56EFCD3EAA3")]
+    [global::System.Runtime.InteropServices.CoClass(typeof(LabelDesignerShapeClass))]
+    public interface LabelDesignerShape : _DLabelDesignerShape, _DLabelDesignerShapeEvents_Event
+    {
+    }
+
     /// <summary>
     /// The GUID is the control's class id, so it must match the registered control or creation
     /// fails. The interface name in ComSourceInterfaces must match the events interface exactly;

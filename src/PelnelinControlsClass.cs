@@ -4,6 +4,11 @@ namespace ValsaVel
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
+    [ComImport, Guid("30E1DC7A-6136-4898-8D30-9087D945DFF0"), CoClass(typeof(PelnelinControlsClass))]
+    public interface PelnelinControls : _DPelnelinBitmapControl, _DPelnelinBitmapControlEvents_Event
+    {
+    }
+
     /// <summary>
     /// This class, the control whose source interface is named here, has no members of its own
     /// beyond these three externs. Everything else comes through the interfaces it implements.

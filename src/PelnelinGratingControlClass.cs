@@ -4,6 +4,11 @@ namespace ValsaVel
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
+    [ComImport, Guid("6BBA2602-9BD8-4306-B5BB-4CB6CE026B68"), CoClass(typeof(PelnelinGratingControlClass))]
+    public interface PelnelinGratingControl : _DPelnelinGratingControl, _DPelnelinGratingControlEvents_Event
+    {
+    }
+
     /// <summary>
     /// Every member here takes a GratingControls value to choose which label it acts on. Get and
     /// set calls for the same label must use the same value.
@@ -29,5 +34,7 @@ namespace ValsaVel
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)]
         public virtual extern void SetLabelLength(GratingControls ctrl, int nNewValue);
+        public virtual extern event _DPelnelinGratingControlEvents_GratingChangeEventHandler GratingChange;
+        public virtual extern event _DPelnelinGratingControlEvents_DropDownEventHandler DropDown;
     }
 }

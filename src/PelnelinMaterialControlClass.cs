@@ -4,6 +4,11 @@ namespace ValsaVel
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
+    [ComImport, Guid("9828613E-D802-4FEE-BA18-0D7043745142"), CoClass(typeof(PelnelinMaterialControlClass))]
+    public interface PelnelinMaterialControl : _DPelnelinMaterialControl, _DPelnelinMaterialControlEvents_Event
+    {
+    }
+
     /// <summary>
     /// Selection is exchanged as string keys. Ids 4 to 6 match the ids used by the model role
     /// control.
@@ -25,5 +30,6 @@ namespace ValsaVel
         /// </summary>
         [DispId(6), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetGroupingRole([ComAliasName("ValsaVel.eGroupingRole")] eGroupingRole newGroupingRole);
+        public virtual extern event _DPelnelinMaterialControlEvents_SelChangeEventHandler SelChange;
     }
 }

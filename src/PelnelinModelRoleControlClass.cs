@@ -4,6 +4,11 @@ namespace ValsaVel
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
+    [ComImport, Guid("D57D8CBF-5EB6-4DB8-B774-C754416C016F"), CoClass(typeof(PelnelinModelRoleControlClass))]
+    public interface PelnelinModelRoleControl : _DPelnelinModelRoleControl, _DPelnelinModelRoleControlEvents_Event
+    {
+    }
+
     /// <summary>
     /// This class shares DispIds 4 and 5 with the material control, but id 6 here sets an object
     /// type instead of a grouping role.
@@ -21,5 +26,6 @@ namespace ValsaVel
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)]
         public virtual extern void SetObjectType(int objectType);
+        public virtual extern event _DPelnelinModelRoleControlEvents_SelChangeEventHandler SelChange;
     }
 }

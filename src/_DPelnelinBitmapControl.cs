@@ -36,4 +36,19 @@ namespace ValsaVel
         void SetPicture([MarshalAs(UnmanagedType.BStr)] ref string pbstrFullPathOrResId, 
             [MarshalAs(UnmanagedType.BStr)] ref string pbstrDllNameWithoutExtension);
     }
+
+    [Guid("DB4BE0F4-7497-4D83-A271-2B1DA3C20F6E")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface _DPelnelinBitmapControlEvents
+    {
+    }
+
+    [ComEventInterface(typeof(_DPelnelinBitmapControlEvents), typeof(_DPelnelinBitmapControlEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DPelnelinBitmapControlEvents_Event
+    {
+    }
 }

@@ -26,4 +26,12 @@ namespace ValsaVel
         [DispId(-600)]
         void Click();
     }
+
+    [ComEventInterface(typeof(_DPelnelinCheckBoxControlEvents), typeof(_DPelnelinCheckBoxControlEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DPelnelinCheckBoxControlEvents_Event
+    {
+        event _DPelnelinCheckBoxControlEvents_ClickEventHandler Click;
+    }
 }

@@ -26,4 +26,12 @@ namespace ValsaVel
         [DispId(7)]
         void SelChange();
     }
+
+    [ComEventInterface(typeof(_DPelnelinComboTableControlEvents), typeof(_DPelnelinComboTableControlEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DPelnelinComboTableControlEvents_Event
+    {
+        event _DPelnelinComboTableControlEvents_SelChangeEventHandler SelChange;
+    }
 }

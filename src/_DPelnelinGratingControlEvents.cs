@@ -35,4 +35,13 @@ namespace ValsaVel
         [DispId(2)]
         void DropDown(int bShow, int x, int y);
     }
+
+    [ComEventInterface(typeof(_DPelnelinGratingControlEvents), typeof(_DPelnelinGratingControlEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DPelnelinGratingControlEvents_Event
+    {
+        event _DPelnelinGratingControlEvents_GratingChangeEventHandler GratingChange;
+        event _DPelnelinGratingControlEvents_DropDownEventHandler DropDown;
+    }
 }

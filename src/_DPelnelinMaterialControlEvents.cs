@@ -26,4 +26,12 @@ namespace ValsaVel
         [DispId(1)]
         void SelChange([MarshalAs(UnmanagedType.BStr)] string name);
     }
+
+    [ComEventInterface(typeof(_DPelnelinMaterialControlEvents), typeof(_DPelnelinMaterialControlEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DPelnelinMaterialControlEvents_Event
+    {
+        event _DPelnelinMaterialControlEvents_SelChangeEventHandler SelChange;
+    }
 }

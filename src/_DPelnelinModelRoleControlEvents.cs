@@ -25,4 +25,12 @@ namespace ValsaVel
     /// </summary>
     [ComVisible(false)]
     public delegate void _DPelnelinModelRoleControlEvents_SelChangeEventHandler([MarshalAs(UnmanagedType.BStr)] string name);
+
+    [ComEventInterface(typeof(_DPelnelinModelRoleControlEvents), typeof(_DPelnelinModelRoleControlEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DPelnelinModelRoleControlEvents_Event
+    {
+        event _DPelnelinModelRoleControlEvents_SelChangeEventHandler SelChange;
+    }
 }
