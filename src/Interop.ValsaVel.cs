@@ -387,6 +387,66 @@ namespace ValsaVel
             }
         }
         
+        // Explicit events of _DPelnelinOCXGridEvents_Event, forwarding to the methods above
+        event _DPelnelinOCXGridEvents_OnLButtonDblClkEventHandler _DPelnelinOCXGridEvents_Event.OnLButtonDblClk
+        {
+            add { add_OnLButtonDblClk(value); }
+            remove { remove_OnLButtonDblClk(value); }
+        }
+        
+        event _DPelnelinOCXGridEvents_OnGridCellEditedEventHandler _DPelnelinOCXGridEvents_Event.OnGridCellEdited
+        {
+            add { add_OnGridCellEdited(value); }
+            remove { remove_OnGridCellEdited(value); }
+        }
+        
+        event _DPelnelinOCXGridEvents_OnFillComboItemsEventHandler _DPelnelinOCXGridEvents_Event.OnFillComboItems
+        {
+            add { add_OnFillComboItems(value); }
+            remove { remove_OnFillComboItems(value); }
+        }
+        
+        event _DPelnelinOCXGridEvents_OnFillListItemsEventHandler _DPelnelinOCXGridEvents_Event.OnFillListItems
+        {
+            add { add_OnFillListItems(value); }
+            remove { remove_OnFillListItems(value); }
+        }
+        
+        event _DPelnelinOCXGridEvents_OnCheckBoxClickedEventHandler _DPelnelinOCXGridEvents_Event.OnCheckBoxClicked
+        {
+            add { add_OnCheckBoxClicked(value); }
+            remove { remove_OnCheckBoxClicked(value); }
+        }
+        
+        event _DPelnelinOCXGridEvents_OnLButtonClickEventHandler _DPelnelinOCXGridEvents_Event.OnLButtonClick
+        {
+            add { add_OnLButtonClick(value); }
+            remove { remove_OnLButtonClick(value); }
+        }
+        
+        // Finalizer: unadvises every sink still listed and releases the connection point.
+        ~_DPelnelinOCXGridEvents_EventProvider()
+        {
+            try
+            {
+                lock (this) {
+                    if ((m_ConnectionPoint != null))
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < count); i = (i + 1))
+                        {
+                            _DPelnelinOCXGridEvents_SinkHelper tmpSinkHelper = ((_DPelnelinOCXGridEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+        
         #region IDisposable Support
         /// <summary>
         /// Dispose runs Finalize directly, then suppresses the finalizer so the same cleanup is not
@@ -394,7 +454,7 @@ namespace ValsaVel
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, System.Type.EmptyTypes, null).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
         #endregion
@@ -509,6 +569,36 @@ namespace ValsaVel
             }
         }
         
+        // Explicit events of _DPelnelinWeldControlEvents_Event, forwarding to the methods above
+        event _DPelnelinWeldControlEvents_SelChangeEventHandler _DPelnelinWeldControlEvents_Event.SelChange
+        {
+            add { add_SelChange(value); }
+            remove { remove_SelChange(value); }
+        }
+        
+        // Finalizer: unadvises every sink still listed and releases the connection point.
+        ~_DPelnelinWeldControlEvents_EventProvider()
+        {
+            try
+            {
+                lock (this) {
+                    if ((m_ConnectionPoint != null))
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < count); i = (i + 1))
+                        {
+                            _DPelnelinWeldControlEvents_SinkHelper tmpSinkHelper = ((_DPelnelinWeldControlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+        
         #region IDisposable Support
         /// <summary>
         /// Finalize is run directly, then suppressed so the cleanup does not run again when the
@@ -516,7 +606,7 @@ namespace ValsaVel
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, System.Type.EmptyTypes, null).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
         #endregion
@@ -628,10 +718,40 @@ namespace ValsaVel
             }
         }
         
+        // Explicit events of _DPelnelinMaterialControlEvents_Event, forwarding to the methods above
+        event _DPelnelinMaterialControlEvents_SelChangeEventHandler _DPelnelinMaterialControlEvents_Event.SelChange
+        {
+            add { add_SelChange(value); }
+            remove { remove_SelChange(value); }
+        }
+        
+        // Finalizer: unadvises every sink still listed and releases the connection point.
+        ~_DPelnelinMaterialControlEvents_EventProvider()
+        {
+            try
+            {
+                lock (this) {
+                    if ((m_ConnectionPoint != null))
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < count); i = (i + 1))
+                        {
+                            _DPelnelinMaterialControlEvents_SinkHelper tmpSinkHelper = ((_DPelnelinMaterialControlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+        
         #region IDisposable Support
         public void Dispose()
         {
-            Finalize();
+            GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, System.Type.EmptyTypes, null).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
         #endregion
@@ -743,10 +863,40 @@ namespace ValsaVel
             }
         }
         
+        // Explicit events of _DPelnelinModelRoleControlEvents_Event, forwarding to the methods above
+        event _DPelnelinModelRoleControlEvents_SelChangeEventHandler _DPelnelinModelRoleControlEvents_Event.SelChange
+        {
+            add { add_SelChange(value); }
+            remove { remove_SelChange(value); }
+        }
+        
+        // Finalizer: unadvises every sink still listed and releases the connection point.
+        ~_DPelnelinModelRoleControlEvents_EventProvider()
+        {
+            try
+            {
+                lock (this) {
+                    if ((m_ConnectionPoint != null))
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < count); i = (i + 1))
+                        {
+                            _DPelnelinModelRoleControlEvents_SinkHelper tmpSinkHelper = ((_DPelnelinModelRoleControlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+        
         #region IDisposable Support
         public void Dispose()
         {
-            Finalize();
+            GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, System.Type.EmptyTypes, null).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
         #endregion

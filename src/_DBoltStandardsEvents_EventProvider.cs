@@ -372,9 +372,72 @@ namespace ValsaVel
             m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer) container, false);
         }
 
+        event _DBoltStandardsEvents_BoltStandardChangedEventHandler _DBoltStandardsEvents_Event.BoltStandardChanged
+        {
+            add { add_BoltStandardChanged(value); }
+            remove { remove_BoltStandardChanged(value); }
+        }
+
+        event _DBoltStandardsEvents_BoltMaterialChangedEventHandler _DBoltStandardsEvents_Event.BoltMaterialChanged
+        {
+            add { add_BoltMaterialChanged(value); }
+            remove { remove_BoltMaterialChanged(value); }
+        }
+
+        event _DBoltStandardsEvents_BoltSetChangedEventHandler _DBoltStandardsEvents_Event.BoltSetChanged
+        {
+            add { add_BoltSetChanged(value); }
+            remove { remove_BoltSetChanged(value); }
+        }
+
+        event _DBoltStandardsEvents_BoltDiameterChangedEventHandler _DBoltStandardsEvents_Event.BoltDiameterChanged
+        {
+            add { add_BoltDiameterChanged(value); }
+            remove { remove_BoltDiameterChanged(value); }
+        }
+
+        event _DBoltStandardsEvents_BoltChangedEventHandler _DBoltStandardsEvents_Event.BoltChanged
+        {
+            add { add_BoltChanged(value); }
+            remove { remove_BoltChanged(value); }
+        }
+
+        event _DBoltStandardsEvents_AnchorLengthChangedEventHandler _DBoltStandardsEvents_Event.AnchorLengthChanged
+        {
+            add { add_AnchorLengthChanged(value); }
+            remove { remove_AnchorLengthChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every sink still listed and releases the connection point. A finalizer lets
+        /// no exception out.
+        /// </summary>
+        ~_DBoltStandardsEvents_EventProvider()
+        {
+            try
+            {
+                lock (this)
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            _DBoltStandardsEvents_SinkHelper eventSinkHelper = (_DBoltStandardsEvents_SinkHelper) m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
         public void Dispose()
         {
-            Finalize();
+            GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, System.Type.EmptyTypes, null).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

@@ -35,9 +35,36 @@ namespace ValsaVel
             m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer) container, false);
         }
 
+        /// <summary>
+        /// Unadvises every sink still listed and releases the connection point. A finalizer lets
+        /// no exception out.
+        /// </summary>
+        ~_DLabelDesignerShapeEvents_EventProvider()
+        {
+            try
+            {
+                lock (this)
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; ++index)
+                        {
+                            _DLabelDesignerShapeEvents_SinkHelper eventSinkHelper = (_DLabelDesignerShapeEvents_SinkHelper) m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
         public void Dispose()
         {
-            Finalize();
+            GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, System.Type.EmptyTypes, null).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

@@ -310,6 +310,58 @@ namespace ValsaVel
             m_wkConnectionPointContainer = new WeakReference(((IConnectionPointContainer)(pContainer)));
         }
         
+        event _DPelnelinProfileControlEvents_ProfileChangedEventHandler _DPelnelinProfileControlEvents_Event.ProfileChanged
+        {
+            add { add_ProfileChanged(value); }
+            remove { remove_ProfileChanged(value); }
+        }
+        
+        event _DPelnelinProfileControlEvents_CheckPressedEventHandler _DPelnelinProfileControlEvents_Event.CheckPressed
+        {
+            add { add_CheckPressed(value); }
+            remove { remove_CheckPressed(value); }
+        }
+        
+        event _DPelnelinProfileControlEvents_DropDownEventHandler _DPelnelinProfileControlEvents_Event.DropDown
+        {
+            add { add_DropDown(value); }
+            remove { remove_DropDown(value); }
+        }
+        
+        // Unadvises every sink still listed and releases the connection point
+        ~_DPelnelinProfileControlEvents_EventProvider()
+        {
+            int iEventCounter;
+            int iLimit;
+            _DPelnelinProfileControlEvents_SinkHelper pSinkHelper;
+            bool lockTaken = false;
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if ((m_ConnectionPoint != null))
+                {
+                    iLimit = m_aEventSinkHelpers.Count;
+                    for (iEventCounter = 0; (iEventCounter < iLimit); iEventCounter = (iEventCounter + 1))
+                    {
+                        pSinkHelper = ((_DPelnelinProfileControlEvents_SinkHelper)(m_aEventSinkHelpers[iEventCounter]));
+                        this.m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+                // A finalizer lets no exception out.
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+        
         // Clean up class instance
         public void Dispose()
         {

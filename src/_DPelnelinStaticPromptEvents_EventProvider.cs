@@ -58,6 +58,40 @@ namespace ValsaVel
             m_wkConnectionPointContainer = new WeakReference(((IConnectionPointContainer)(pContainer)));
         }
         
+        // Unadvises every sink still listed and releases the connection point
+        ~_DPelnelinStaticPromptEvents_EventProvider()
+        {
+            int iEventCounter;
+            int iLimit;
+            _DPelnelinStaticPromptEvents_SinkHelper pSinkHelper;
+            bool lockTaken = false;
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if ((m_ConnectionPoint != null))
+                {
+                    iLimit = m_aEventSinkHelpers.Count;
+                    for (iEventCounter = 0; (iEventCounter < iLimit); iEventCounter = (iEventCounter + 1))
+                    {
+                        pSinkHelper = ((_DPelnelinStaticPromptEvents_SinkHelper)(m_aEventSinkHelpers[iEventCounter]));
+                        this.m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+                // A finalizer lets no exception out.
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+        
         // Clean up class instance
         public void Dispose()
         {

@@ -145,6 +145,46 @@ namespace ValsaVel
             m_wkConnectionPointContainer = new WeakReference(((IConnectionPointContainer)(pContainer)));
         }
         
+        event _DPelnelinUnitControlEvents_ValueChangedEventHandler _DPelnelinUnitControlEvents_Event.ValueChanged
+        {
+            add { add_ValueChanged(value); }
+            remove { remove_ValueChanged(value); }
+        }
+        
+        // Unadvises every sink still listed and releases the connection point
+        ~_DPelnelinUnitControlEvents_EventProvider()
+        {
+            int iEventCounter;
+            int iLimit;
+            _DPelnelinUnitControlEvents_SinkHelper pSinkHelper;
+            bool lockTaken = false;
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if ((m_ConnectionPoint != null))
+                {
+                    iLimit = m_aEventSinkHelpers.Count;
+                    for (iEventCounter = 0; (iEventCounter < iLimit); iEventCounter = (iEventCounter + 1))
+                    {
+                        pSinkHelper = ((_DPelnelinUnitControlEvents_SinkHelper)(m_aEventSinkHelpers[iEventCounter]));
+                        this.m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+                // A finalizer lets no exception out.
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+        
         // Clean up class instance
         public void Dispose()
         {
