@@ -1,0 +1,8 @@
+namespace ValsaVel {
+    public enum GratingType {
+        
+        kGratingStandard = 0,
+        
+        kGratingVariable = 1,
+    }
+}

@@ -1,0 +1,145 @@
+namespace ValsaVel
+{
+    
+    
+    /// <summary>
+    /// _DPelnelinModelRoleControlEvents_EventProvider
+    /// </summary>
+    internal sealed partial class _DPelnelinModelRoleControlEvents_EventProvider : _DPelnelinModelRoleControlEvents_Event, System.IDisposable
+    {
+        
+        // Private fields...
+        private System.WeakReference m_wkConnectionPointContainer;
+        /// <summary>
+        /// Null exactly when m_ConnectionPoint is null. It holds one sink per SelChange add.
+        /// </summary>
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        // Constructor
+        public _DPelnelinModelRoleControlEvents_EventProvider(object connectionPointContainer)
+        {
+            // The cast fails at construction if the object is not an IConnectionPointContainer.
+            // The control must still be reachable when Init first runs.
+            m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainer)), false);
+        }
+        
+        // Private member methods...
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint pLocalvar = null;
+            System.Guid localGUID;
+            // Exactly 16 bytes, matching the outgoing interface the control exposes.
+            localGUID = new System.Guid(new byte[] {
+                        75,
+                        24,
+                        43,
+                        67,
+                        197,
+                        182,
+                        174,
+                        79,
+                        141,
+                        200,
+                        45,
+                        31,
+                        135,
+                        183,
+                        61,
+                        78});
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref localGUID, out pLocalvar);
+            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pLocalvar));
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        
+        // Event _DPelnelinModelRoleControlEvents_SelChangeEventHandler 
+        /// <summary>
+        /// Event _DPelnelinModelRoleControlEvents_SelChangeEventHandler
+        /// </summary>
+        public void add_SelChange(_DPelnelinModelRoleControlEvents_SelChangeEventHandler value)
+        {
+            lock (this) {
+                if((m_ConnectionPoint == null))
+                {
+                    Init();
+                }
+                // Each add opens its own connection, so a handler added twice needs two removes.
+                _DPelnelinModelRoleControlEvents_SinkHelper tmpSinkHelper = new _DPelnelinModelRoleControlEvents_SinkHelper();
+                int iSinkHelper = 0;
+                m_ConnectionPoint.Advise(tmpSinkHelper, out iSinkHelper);
+                tmpSinkHelper.m_dwCookie = iSinkHelper;
+                tmpSinkHelper.m_SelChangeDelegate = value;
+                m_aEventSinkHelpers.Add(tmpSinkHelper);
+            }
+        }
+
+        public void remove_SelChange(_DPelnelinModelRoleControlEvents_SelChangeEventHandler value)
+        {
+            lock (this) {
+                if((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
+                int count = m_aEventSinkHelpers.Count;
+                for (int i = 0; (i < count); i = (i + 1))
+                {
+                    _DPelnelinModelRoleControlEvents_SinkHelper tmpSinkHelper = ((_DPelnelinModelRoleControlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                    if (((tmpSinkHelper.m_SelChangeDelegate != null) 
+                                && tmpSinkHelper.m_SelChangeDelegate.Equals(value)))
+                    {
+                        m_aEventSinkHelpers.RemoveAt(i);
+                        m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                        // Count was read before RemoveAt, so this branch runs when the list is now
+                        // empty. The next add reinitializes.
+                        if ((count <= 1))
+                        {
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+        
+        // Explicit events of _DPelnelinModelRoleControlEvents_Event, forwarding to the methods above
+        event _DPelnelinModelRoleControlEvents_SelChangeEventHandler _DPelnelinModelRoleControlEvents_Event.SelChange
+        {
+            add { add_SelChange(value); }
+            remove { remove_SelChange(value); }
+        }
+        
+        // Finalizer: unadvises every sink still listed and releases the connection point.
+        ~_DPelnelinModelRoleControlEvents_EventProvider()
+        {
+            try
+            {
+                lock (this) {
+                    if ((m_ConnectionPoint != null))
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < count); i = (i + 1))
+                        {
+                            _DPelnelinModelRoleControlEvents_SinkHelper tmpSinkHelper = ((_DPelnelinModelRoleControlEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+        
+        #region IDisposable Support
+        public void Dispose()
+        {
+            GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, System.Type.EmptyTypes, null).Invoke(this, null);
+            System.GC.SuppressFinalize(this);
+        }
+        #endregion
+    }
+}
