@@ -25,11 +25,11 @@ namespace ValsaVel
         /// <summary>
         /// The three ints are passed to the handler unchanged and in the same order.
         /// </summary>
-        public void DropDown(int a, int b, int c)
+        public void DropDown(int bShow, int x, int y)
         {
             if (this.m_DropDownDelegate != null)
             {
-                this.m_DropDownDelegate(a, b, c);
+                this.m_DropDownDelegate(bShow, x, y);
             }
         }
 

@@ -23,11 +23,11 @@ namespace ValsaVel
             this.m_SelChangeDelegate = null;
         }
 
-        public void SelChange(string a)
+        public void SelChange(string name)
         {
             if (this.m_SelChangeDelegate != null)
             {
-                this.m_SelChangeDelegate(a);
+                this.m_SelChangeDelegate(name);
             }
         }
     }

@@ -46,13 +46,13 @@ namespace ValsaVel
 
         // Summary:
         //     EventHandler function
-        public void DropDown(int a, int b, int c)
+        public void DropDown(int bShow, int x, int y)
         {
             // The three arguments are passed to the handler unchanged and in the same order;
             // nothing here checks their range.
             if (m_DropDownDelegate != null)
             {
-                m_DropDownDelegate(a, b, c);
+                m_DropDownDelegate(bShow, x, y);
             }
         }
 

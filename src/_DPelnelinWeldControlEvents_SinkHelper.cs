@@ -23,13 +23,13 @@ namespace ValsaVel
             this.m_SelChangeDelegate = null;
         }
 
-        public void SelChange(string a)
+        public void SelChange(string name)
         {
             // The event can fire before a handler is set, so a null delegate means the event is
             // silently dropped.
             if (this.m_SelChangeDelegate != null)
             {
-                this.m_SelChangeDelegate(a);
+                this.m_SelChangeDelegate(name);
             }
         }
     }
