@@ -24,8 +24,7 @@ namespace ValsaVel
         private void Init()
         {
             IConnectionPoint pCP = null;
-            Guid guid = new Guid(0x8bdcf330, 0x0b41, 0x4fff, 0x91, 0x67, 0xe0, 0x86, 0x7e, 0x93, 
-                0xbb, 0xb9);
+            Guid guid = typeof(_DBoltStandardsEvents).GUID;
             ((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out pCP);
 			
             m_ConnectionPoint = (IConnectionPoint) pCP;

@@ -26,26 +26,8 @@ namespace ValsaVel
         private void Init()
         {
             IConnectionPoint tmp;
-            Guid g;
-            // These 16 bytes form the event interface ID. A collected container leaves Target
-            // null, and the lookup then throws.
-            g = new Guid(new Byte[] {
-                        44,
-                        147,
-                        126,
-                        45,
-                        119,
-                        70,
-                        9,
-                        69,
-                        136,
-                        14,
-                        196,
-                        83,
-                        232,
-                        51,
-                        102,
-                        248});
+            // A collected container leaves Target null, and the lookup then throws.
+            Guid g = typeof(_DLabelDesignerEvents).GUID;
             ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref g, out tmp);
             m_ConnectionPoint = ((IConnectionPoint)(tmp));
             // Created with the connection point, so both are null or both set.

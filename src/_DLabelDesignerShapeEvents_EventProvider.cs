@@ -20,8 +20,7 @@ namespace ValsaVel
         private void Init()
         {
             IConnectionPoint pCP = null;
-            Guid guid = new Guid(0x76ee5972, 0x6e6b, 0x44ad, 0xb0, 0xd7, 0x5a, 0xb5, 0x3a, 0xd7, 
-                0x37, 0x9a);
+            Guid guid = typeof(_DLabelDesignerShapeEvents).GUID;
             ((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out pCP);
 			
             m_ConnectionPoint = (IConnectionPoint) pCP;

@@ -26,26 +26,7 @@ namespace ValsaVel
         private void Init()
         {
             IConnectionPoint tmp;
-            Guid g;
-            // These 16 bytes form the interface ID passed to FindConnectionPoint on the weakly
-            // held container.
-            g = new Guid(new Byte[] {
-                        244,
-                        224,
-                        75,
-                        219,
-                        151,
-                        116,
-                        131,
-                        77,
-                        162,
-                        113,
-                        43,
-                        29,
-                        163,
-                        194,
-                        15,
-                        110});
+            Guid g = typeof(_DPelnelinBitmapControlEvents).GUID;
             ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref g, out tmp);
             m_ConnectionPoint = ((IConnectionPoint)(tmp));
             m_aEventSinkHelpers = new ArrayList();

@@ -26,26 +26,8 @@ namespace ValsaVel
         private void Init()
         {
             IConnectionPoint tmp;
-            Guid g;
-            // These 16 bytes form the event interface ID. If the container has been collected,
-            // Target is null and the lookup throws.
-            g = new Guid(new Byte[] {
-                        170,
-                        113,
-                        162,
-                        116,
-                        214,
-                        146,
-                        174,
-                        66,
-                        186,
-                        0,
-                        94,
-                        219,
-                        44,
-                        19,
-                        38,
-                        170});
+            // If the container has been collected, Target is null and the lookup throws.
+            Guid g = typeof(_DPelnelinCheckBoxControlEvents).GUID;
             ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref g, out tmp);
             m_ConnectionPoint = ((IConnectionPoint)(tmp));
             // Created with the connection point, so both are null or both set.

@@ -26,26 +26,8 @@ namespace ValsaVel
         private void Init()
         {
             IConnectionPoint tmp;
-            Guid g;
-            // These 16 bytes form the interface ID of the event interface. If the container has
-            // been collected, Target is null and the lookup throws.
-            g = new Guid(new Byte[] {
-                        33,
-                        146,
-                        221,
-                        138,
-                        180,
-                        159,
-                        49,
-                        76,
-                        189,
-                        250,
-                        59,
-                        129,
-                        152,
-                        60,
-                        13,
-                        235});
+            // If the container has been collected, Target is null and the lookup throws.
+            Guid g = typeof(_DPelnelinComboTableControlEvents).GUID;
             ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref g, out tmp);
             m_ConnectionPoint = ((IConnectionPoint)(tmp));
             // Created with the connection point, so both are null or both set.

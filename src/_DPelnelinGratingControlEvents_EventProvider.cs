@@ -26,25 +26,7 @@ namespace ValsaVel
         private void Init()
         {
             IConnectionPoint tmp;
-            Guid g;
-            // These 16 bytes form the interface ID of the grating's event interface.
-            g = new Guid(new Byte[] {
-                        151,
-                        57,
-                        107,
-                        90,
-                        185,
-                        24,
-                        129,
-                        67,
-                        154,
-                        51,
-                        118,
-                        130,
-                        195,
-                        58,
-                        65,
-                        159});
+            Guid g = typeof(_DPelnelinGratingControlEvents).GUID;
             ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref g, out tmp);
             m_ConnectionPoint = ((IConnectionPoint)(tmp));
             m_aEventSinkHelpers = new ArrayList();

@@ -28,25 +28,7 @@ namespace ValsaVel
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pLocalvar = null;
-            System.Guid localGUID;
-            // Exactly 16 bytes, matching the outgoing interface the control exposes.
-            localGUID = new System.Guid(new byte[] {
-                        142,
-                        141,
-                        213,
-                        30,
-                        86,
-                        196,
-                        181,
-                        75,
-                        183,
-                        68,
-                        101,
-                        111,
-                        38,
-                        177,
-                        10,
-                        51});
+            System.Guid localGUID = typeof(_DPelnelinMaterialControlEvents).GUID;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref localGUID, out pLocalvar);
             m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pLocalvar));
             m_aEventSinkHelpers = new System.Collections.ArrayList();

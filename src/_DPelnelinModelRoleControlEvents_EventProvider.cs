@@ -28,25 +28,7 @@ namespace ValsaVel
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pLocalvar = null;
-            System.Guid localGUID;
-            // Exactly 16 bytes, matching the outgoing interface the control exposes.
-            localGUID = new System.Guid(new byte[] {
-                        75,
-                        24,
-                        43,
-                        67,
-                        197,
-                        182,
-                        174,
-                        79,
-                        141,
-                        200,
-                        45,
-                        31,
-                        135,
-                        183,
-                        61,
-                        78});
+            System.Guid localGUID = typeof(_DPelnelinModelRoleControlEvents).GUID;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref localGUID, out pLocalvar);
             m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pLocalvar));
             m_aEventSinkHelpers = new System.Collections.ArrayList();

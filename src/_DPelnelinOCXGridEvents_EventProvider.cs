@@ -36,27 +36,9 @@ namespace ValsaVel
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pLocalvar = null;
-            System.Guid localGUID;
-            // System.Guid(byte[]) needs exactly 16 bytes. FindConnectionPoint takes this as the ID
-            // of the outgoing interface whose connection point is wanted, so these bytes must
-            // match what the control exposes.
-            localGUID = new System.Guid(new byte[] {
-                        168,
-                        101,
-                        74,
-                        198,
-                        154,
-                        173,
-                        86,
-                        72,
-                        130,
-                        24,
-                        17,
-                        128,
-                        238,
-                        252,
-                        222,
-                        101});
+            // FindConnectionPoint takes this as the ID of the outgoing interface whose connection
+            // point is wanted.
+            System.Guid localGUID = typeof(_DPelnelinOCXGridEvents).GUID;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref localGUID, out pLocalvar);
             // The sink list is created only after the lookup succeeds. If FindConnectionPoint
             // throws, both fields stay null and the next add retries Init.

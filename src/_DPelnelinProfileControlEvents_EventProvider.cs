@@ -29,27 +29,8 @@ namespace ValsaVel
             // Target of the weak reference is null once the container has been collected. The
             // FindConnectionPoint call below then throws NullReferenceException.
             IConnectionPoint tmp;
-            Guid g;
-            // These 16 bytes form the interface ID of the event interface looked up on the
-            // container. A failing result surfaces as an exception and leaves m_ConnectionPoint
-            // null.
-            g = new Guid(new Byte[] {
-                        89,
-                        226,
-                        215,
-                        89,
-                        156,
-                        146,
-                        180,
-                        64,
-                        153,
-                        0,
-                        101,
-                        31,
-                        38,
-                        0,
-                        229,
-                        168});
+            // A failing lookup surfaces as an exception and leaves m_ConnectionPoint null.
+            Guid g = typeof(_DPelnelinProfileControlEvents).GUID;
             ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref g, out tmp);
             m_ConnectionPoint = ((IConnectionPoint)(tmp));
             // The list is created together with the connection point, so the two are either both

@@ -26,26 +26,7 @@ namespace ValsaVel
         private void Init()
         {
             IConnectionPoint tmp;
-            Guid g;
-            // These 16 bytes form the interface ID looked up through FindConnectionPoint on the
-            // weakly held container.
-            g = new Guid(new Byte[] {
-                        25,
-                        66,
-                        54,
-                        162,
-                        96,
-                        246,
-                        235,
-                        73,
-                        134,
-                        245,
-                        32,
-                        246,
-                        104,
-                        99,
-                        85,
-                        107});
+            Guid g = typeof(_DPelnelinStaticPromptEvents).GUID;
             ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref g, out tmp);
             m_ConnectionPoint = ((IConnectionPoint)(tmp));
             m_aEventSinkHelpers = new ArrayList();

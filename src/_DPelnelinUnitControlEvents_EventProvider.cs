@@ -26,26 +26,7 @@ namespace ValsaVel
         private void Init()
         {
             IConnectionPoint tmp;
-            Guid g;
-            // These 16 bytes form the event interface ID. A collected container leaves Target null
-            // and the lookup then throws.
-            g = new Guid(new Byte[] {
-                        202,
-                        219,
-                        114,
-                        24,
-                        155,
-                        131,
-                        135,
-                        69,
-                        156,
-                        8,
-                        252,
-                        202,
-                        183,
-                        72,
-                        132,
-                        150});
+            Guid g = typeof(_DPelnelinUnitControlEvents).GUID;
             ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref g, out tmp);
             m_ConnectionPoint = ((IConnectionPoint)(tmp));
             // Created alongside the connection point, so both are null or both set.

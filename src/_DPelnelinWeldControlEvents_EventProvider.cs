@@ -29,26 +29,7 @@ namespace ValsaVel
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pLocalvar = null;
-            System.Guid localGUID;
-            // System.Guid(byte[]) needs exactly 16 bytes, and they must match the outgoing
-            // interface the control exposes, or FindConnectionPoint fails.
-            localGUID = new System.Guid(new byte[] {
-                        183,
-                        145,
-                        24,
-                        174,
-                        73,
-                        250,
-                        78,
-                        74,
-                        170,
-                        36,
-                        81,
-                        196,
-                        85,
-                        207,
-                        139,
-                        129});
+            System.Guid localGUID = typeof(_DPelnelinWeldControlEvents).GUID;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref localGUID, out pLocalvar);
             m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pLocalvar));
             m_aEventSinkHelpers = new System.Collections.ArrayList();
