@@ -27,7 +27,7 @@ namespace ValsaVel
             Guid guid = typeof(_DBoltStandardsEvents).GUID;
             ((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out pCP);
 			
-            m_ConnectionPoint = (IConnectionPoint) pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 

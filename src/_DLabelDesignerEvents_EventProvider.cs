@@ -29,7 +29,7 @@ namespace ValsaVel
             // A collected container leaves Target null, and the lookup then throws.
             Guid g = typeof(_DLabelDesignerEvents).GUID;
             ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = ((IConnectionPoint)(tmp));
+            m_ConnectionPoint = tmp;
             // Created with the connection point, so both are null or both set.
             m_aEventSinkHelpers = new ArrayList();
         }

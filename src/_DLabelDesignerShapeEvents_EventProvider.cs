@@ -23,7 +23,7 @@ namespace ValsaVel
             Guid guid = typeof(_DLabelDesignerShapeEvents).GUID;
             ((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out pCP);
 			
-            m_ConnectionPoint = (IConnectionPoint) pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 

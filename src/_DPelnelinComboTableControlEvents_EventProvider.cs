@@ -29,7 +29,7 @@ namespace ValsaVel
             // If the container has been collected, Target is null and the lookup throws.
             Guid g = typeof(_DPelnelinComboTableControlEvents).GUID;
             ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = ((IConnectionPoint)(tmp));
+            m_ConnectionPoint = tmp;
             // Created with the connection point, so both are null or both set.
             m_aEventSinkHelpers = new ArrayList();
         }

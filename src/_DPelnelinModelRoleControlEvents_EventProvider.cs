@@ -30,7 +30,7 @@ namespace ValsaVel
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pLocalvar = null;
             System.Guid localGUID = typeof(_DPelnelinModelRoleControlEvents).GUID;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref localGUID, out pLocalvar);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pLocalvar));
+            m_ConnectionPoint = pLocalvar;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

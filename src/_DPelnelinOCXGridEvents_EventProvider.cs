@@ -42,7 +42,7 @@ namespace ValsaVel
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref localGUID, out pLocalvar);
             // The sink list is created only after the lookup succeeds. If FindConnectionPoint
             // throws, both fields stay null and the next add retries Init.
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pLocalvar));
+            m_ConnectionPoint = pLocalvar;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

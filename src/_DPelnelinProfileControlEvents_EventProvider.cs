@@ -32,7 +32,7 @@ namespace ValsaVel
             // A failing lookup surfaces as an exception and leaves m_ConnectionPoint null.
             Guid g = typeof(_DPelnelinProfileControlEvents).GUID;
             ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = ((IConnectionPoint)(tmp));
+            m_ConnectionPoint = tmp;
             // The list is created together with the connection point, so the two are either both
             // null or both set.
             m_aEventSinkHelpers = new ArrayList();

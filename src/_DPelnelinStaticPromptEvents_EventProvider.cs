@@ -28,7 +28,7 @@ namespace ValsaVel
             IConnectionPoint tmp;
             Guid g = typeof(_DPelnelinStaticPromptEvents).GUID;
             ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = ((IConnectionPoint)(tmp));
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new ArrayList();
         }
         

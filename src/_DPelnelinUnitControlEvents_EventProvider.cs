@@ -28,7 +28,7 @@ namespace ValsaVel
             IConnectionPoint tmp;
             Guid g = typeof(_DPelnelinUnitControlEvents).GUID;
             ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = ((IConnectionPoint)(tmp));
+            m_ConnectionPoint = tmp;
             // Created alongside the connection point, so both are null or both set.
             m_aEventSinkHelpers = new ArrayList();
         }
