@@ -37,7 +37,6 @@ namespace ValsaVel
         public void add_BoltStandardChanged(_DBoltStandardsEvents_BoltStandardChangedEventHandler eventSink)
         {
             _DBoltStandardsEvents_SinkHelper sinkHelper;
-            int dwCookie;
 
             // Serializes add and remove so the list and the connection point always change
             // together.
@@ -49,12 +48,10 @@ namespace ValsaVel
                 // Each handler gets its own helper and Advise, so adding one handler twice makes
                 // two subscriptions with two cookies.
                 sinkHelper = new _DBoltStandardsEvents_SinkHelper();
-                dwCookie = 0;
                 // If Advise throws, the helper never reaches the list, so remove never holds a
                 // cookie that was not issued.
-                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                 // Unadvise accepts only this cookie, so it must stay with the helper.
-                sinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_BoltStandardChangedDelegate = eventSink;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -107,7 +104,6 @@ namespace ValsaVel
         public void add_BoltMaterialChanged(_DBoltStandardsEvents_BoltMaterialChangedEventHandler eventSink)
         {
             _DBoltStandardsEvents_SinkHelper sinkHelper;
-            int dwCookie;
 
             lock (this)
             {
@@ -115,9 +111,7 @@ namespace ValsaVel
                     Init();
 
                 sinkHelper = new _DBoltStandardsEvents_SinkHelper();
-                dwCookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-                sinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_BoltMaterialChangedDelegate = eventSink;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -160,7 +154,6 @@ namespace ValsaVel
         public void add_BoltSetChanged(_DBoltStandardsEvents_BoltSetChangedEventHandler eventSink)
         {
             _DBoltStandardsEvents_SinkHelper sinkHelper;
-            int dwCookie;
 
             lock (this)
             {
@@ -168,9 +161,7 @@ namespace ValsaVel
                     Init();
 
                 sinkHelper = new _DBoltStandardsEvents_SinkHelper();
-                dwCookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-                sinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_BoltSetChangedDelegate = eventSink;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -213,7 +204,6 @@ namespace ValsaVel
         public void add_BoltDiameterChanged(_DBoltStandardsEvents_BoltDiameterChangedEventHandler eventSink)
         {
             _DBoltStandardsEvents_SinkHelper sinkHelper;
-            int dwCookie;
 
             lock (this)
             {
@@ -221,9 +211,7 @@ namespace ValsaVel
                     Init();
 
                 sinkHelper = new _DBoltStandardsEvents_SinkHelper();
-                dwCookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-                sinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_BoltDiameterChangedDelegate = eventSink;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -266,7 +254,6 @@ namespace ValsaVel
         public void add_BoltChanged(_DBoltStandardsEvents_BoltChangedEventHandler eventSink)
         {
             _DBoltStandardsEvents_SinkHelper sinkHelper;
-            int dwCookie;
 
             lock (this)
             {
@@ -274,9 +261,7 @@ namespace ValsaVel
                     Init();
 
                 sinkHelper = new _DBoltStandardsEvents_SinkHelper();
-                dwCookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-                sinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_BoltChangedDelegate = eventSink;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -319,7 +304,6 @@ namespace ValsaVel
         public void add_AnchorLengthChanged(_DBoltStandardsEvents_AnchorLengthChangedEventHandler eventSink)
         {
             _DBoltStandardsEvents_SinkHelper sinkHelper;
-            int dwCookie;
 
             lock (this)
             {
@@ -327,9 +311,7 @@ namespace ValsaVel
                     Init();
 
                 sinkHelper = new _DBoltStandardsEvents_SinkHelper();
-                dwCookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-                sinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_AnchorLengthChangedDelegate = eventSink;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }

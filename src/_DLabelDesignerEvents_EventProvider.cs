@@ -38,7 +38,6 @@ namespace ValsaVel
         public void add_OnTextChanged(_DLabelDesignerEvents_OnTextChangedEventHandler obj)
         {
             _DLabelDesignerEvents_SinkHelper pSinkHelper;
-            int iCookie;
             bool lockTaken = false;
             try
             {
@@ -52,12 +51,10 @@ namespace ValsaVel
                     Init();
                 }
                 pSinkHelper = new _DLabelDesignerEvents_SinkHelper();
-                iCookie = 0;
                 // One sink per handler. If Advise throws, nothing is listed and nothing needs
                 // undoing.
-                this.m_ConnectionPoint.Advise(pSinkHelper, out iCookie);
                 // Unadvise later requires exactly this cookie.
-                pSinkHelper.m_dwCookie = iCookie;
+                this.m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
                 pSinkHelper.m_OnTextChangedDelegate = obj;
                 // The same delegate added twice gives two sinks, which need two removals.
                 m_aEventSinkHelpers.Add(pSinkHelper);

@@ -38,7 +38,6 @@ namespace ValsaVel
         public void add_Click(_DPelnelinCheckBoxControlEvents_ClickEventHandler obj)
         {
             _DPelnelinCheckBoxControlEvents_SinkHelper pSinkHelper;
-            int iCookie;
             bool lockTaken = false;
             try
             {
@@ -52,12 +51,10 @@ namespace ValsaVel
                     Init();
                 }
                 pSinkHelper = new _DPelnelinCheckBoxControlEvents_SinkHelper();
-                iCookie = 0;
                 // A separate sink per handler. If Advise throws, the helper never reaches the
                 // list.
-                this.m_ConnectionPoint.Advise(pSinkHelper, out iCookie);
                 // Kept because Unadvise needs this cookie.
-                pSinkHelper.m_dwCookie = iCookie;
+                this.m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
                 pSinkHelper.m_ClickDelegate = obj;
                 // The same delegate added twice yields two sinks, and each remove call drops one.
                 m_aEventSinkHelpers.Add(pSinkHelper);

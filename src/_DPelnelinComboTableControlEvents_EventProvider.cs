@@ -38,7 +38,6 @@ namespace ValsaVel
         public void add_SelChange(_DPelnelinComboTableControlEvents_SelChangeEventHandler obj)
         {
             _DPelnelinComboTableControlEvents_SinkHelper pSinkHelper;
-            int iCookie;
             bool lockTaken = false;
             try
             {
@@ -52,11 +51,9 @@ namespace ValsaVel
                     Init();
                 }
                 pSinkHelper = new _DPelnelinComboTableControlEvents_SinkHelper();
-                iCookie = 0;
                 // If Advise throws, the helper is never listed. The cookie is kept because
                 // Unadvise needs it.
-                this.m_ConnectionPoint.Advise(pSinkHelper, out iCookie);
-                pSinkHelper.m_dwCookie = iCookie;
+                this.m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
                 pSinkHelper.m_SelChangeDelegate = obj;
                 // Adding the same delegate twice creates two sinks, and each remove call drops
                 // one.

@@ -36,7 +36,6 @@ namespace ValsaVel
         public void add_GratingChange(_DPelnelinGratingControlEvents_GratingChangeEventHandler obj)
         {
             _DPelnelinGratingControlEvents_SinkHelper pSinkHelper;
-            int iCookie;
             bool lockTaken = false;
             try
             {
@@ -46,9 +45,7 @@ namespace ValsaVel
                     Init();
                 }
                 pSinkHelper = new _DPelnelinGratingControlEvents_SinkHelper();
-                iCookie = 0;
-                this.m_ConnectionPoint.Advise(pSinkHelper, out iCookie);
-                pSinkHelper.m_dwCookie = iCookie;
+                this.m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
                 pSinkHelper.m_GratingChangeDelegate = obj;
                 m_aEventSinkHelpers.Add(pSinkHelper);
             }
@@ -107,7 +104,6 @@ namespace ValsaVel
         public void add_DropDown(_DPelnelinGratingControlEvents_DropDownEventHandler obj)
         {
             _DPelnelinGratingControlEvents_SinkHelper pSinkHelper;
-            int iCookie;
             bool lockTaken = false;
             try
             {
@@ -117,9 +113,7 @@ namespace ValsaVel
                     Init();
                 }
                 pSinkHelper = new _DPelnelinGratingControlEvents_SinkHelper();
-                iCookie = 0;
-                this.m_ConnectionPoint.Advise(pSinkHelper, out iCookie);
-                pSinkHelper.m_dwCookie = iCookie;
+                this.m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
                 pSinkHelper.m_DropDownDelegate = obj;
                 m_aEventSinkHelpers.Add(pSinkHelper);
             }

@@ -48,9 +48,7 @@ namespace ValsaVel
                 }
                 // Each add opens its own connection, so a handler added twice needs two removes.
                 _DPelnelinMaterialControlEvents_SinkHelper tmpSinkHelper = new _DPelnelinMaterialControlEvents_SinkHelper();
-                int iSinkHelper = 0;
-                m_ConnectionPoint.Advise(tmpSinkHelper, out iSinkHelper);
-                tmpSinkHelper.m_dwCookie = iSinkHelper;
+                m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_SelChangeDelegate = value;
                 m_aEventSinkHelpers.Add(tmpSinkHelper);
             }

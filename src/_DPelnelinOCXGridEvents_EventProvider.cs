@@ -66,12 +66,10 @@ namespace ValsaVel
                 // connections. The same handler added twice is advised twice and must be removed
                 // twice.
                 _DPelnelinOCXGridEvents_SinkHelper tmpSinkHelper = new _DPelnelinOCXGridEvents_SinkHelper();
-                int iSinkHelper = 0;
                 // Advise runs before the sink is stored. If it throws, nothing is added to the
                 // list, and the cookie is never recorded.
-                m_ConnectionPoint.Advise(tmpSinkHelper, out iSinkHelper);
                 // The cookie is the only way to undo this Advise; remove passes it to Unadvise.
-                tmpSinkHelper.m_dwCookie = iSinkHelper;
+                m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnLButtonDblClkDelegate = value;
                 // Grid sinks for all six events share this list. The connection point stays alive
                 // while any grid event still has a handler.
@@ -132,9 +130,7 @@ namespace ValsaVel
                     Init();
                 }
                 _DPelnelinOCXGridEvents_SinkHelper tmpSinkHelper = new _DPelnelinOCXGridEvents_SinkHelper();
-                int iSinkHelper = 0;
-                m_ConnectionPoint.Advise(tmpSinkHelper, out iSinkHelper);
-                tmpSinkHelper.m_dwCookie = iSinkHelper;
+                m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // Only this event's field is set on the new sink, which is how remove tells apart
                 // sinks for different events in the shared list.
                 tmpSinkHelper.m_OnGridCellEditedDelegate = value;
@@ -184,9 +180,7 @@ namespace ValsaVel
                     Init();
                 }
                 _DPelnelinOCXGridEvents_SinkHelper tmpSinkHelper = new _DPelnelinOCXGridEvents_SinkHelper();
-                int iSinkHelper = 0;
-                m_ConnectionPoint.Advise(tmpSinkHelper, out iSinkHelper);
-                tmpSinkHelper.m_dwCookie = iSinkHelper;
+                m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // Only this event's field is set. Remove for another event never matches this
                 // sink.
                 tmpSinkHelper.m_OnFillComboItemsDelegate = value;
@@ -234,9 +228,7 @@ namespace ValsaVel
                     Init();
                 }
                 _DPelnelinOCXGridEvents_SinkHelper tmpSinkHelper = new _DPelnelinOCXGridEvents_SinkHelper();
-                int iSinkHelper = 0;
-                m_ConnectionPoint.Advise(tmpSinkHelper, out iSinkHelper);
-                tmpSinkHelper.m_dwCookie = iSinkHelper;
+                m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnFillListItemsDelegate = value;
                 m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -283,9 +275,7 @@ namespace ValsaVel
                     Init();
                 }
                 _DPelnelinOCXGridEvents_SinkHelper tmpSinkHelper = new _DPelnelinOCXGridEvents_SinkHelper();
-                int iSinkHelper = 0;
-                m_ConnectionPoint.Advise(tmpSinkHelper, out iSinkHelper);
-                tmpSinkHelper.m_dwCookie = iSinkHelper;
+                m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // Only this event's field is set on the new sink.
                 tmpSinkHelper.m_OnCheckBoxClickedDelegate = value;
                 m_aEventSinkHelpers.Add(tmpSinkHelper);
@@ -332,9 +322,7 @@ namespace ValsaVel
                     Init();
                 }
                 _DPelnelinOCXGridEvents_SinkHelper tmpSinkHelper = new _DPelnelinOCXGridEvents_SinkHelper();
-                int iSinkHelper = 0;
-                m_ConnectionPoint.Advise(tmpSinkHelper, out iSinkHelper);
-                tmpSinkHelper.m_dwCookie = iSinkHelper;
+                m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // Only this event's field is set on the new sink.
                 tmpSinkHelper.m_OnLButtonClickDelegate = value;
                 m_aEventSinkHelpers.Add(tmpSinkHelper);

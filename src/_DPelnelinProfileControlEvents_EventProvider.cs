@@ -42,7 +42,6 @@ namespace ValsaVel
         public void add_ProfileChanged(_DPelnelinProfileControlEvents_ProfileChangedEventHandler obj)
         {
             _DPelnelinProfileControlEvents_SinkHelper pSinkHelper;
-            int iCookie;
             bool lockTaken = false;
             try
             {
@@ -56,12 +55,10 @@ namespace ValsaVel
                     Init();
                 }
                 pSinkHelper = new _DPelnelinProfileControlEvents_SinkHelper();
-                iCookie = 0;
                 // Each handler gets its own sink and cookie. If Advise throws, the helper never
                 // reaches the list, so there is nothing to undo.
-                this.m_ConnectionPoint.Advise(pSinkHelper, out iCookie);
                 // The cookie is the only handle for unadvising this sink later.
-                pSinkHelper.m_dwCookie = iCookie;
+                this.m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
                 // One sink helper type serves all three events of this control. Only this event's
                 // field is set, which is how the remove methods tell sinks apart.
                 pSinkHelper.m_ProfileChangedDelegate = obj;
@@ -134,7 +131,6 @@ namespace ValsaVel
         public void add_CheckPressed(_DPelnelinProfileControlEvents_CheckPressedEventHandler obj)
         {
             _DPelnelinProfileControlEvents_SinkHelper pSinkHelper;
-            int iCookie;
             bool lockTaken = false;
             try
             {
@@ -146,9 +142,7 @@ namespace ValsaVel
                 // Same sequence as add_ProfileChanged. This sink shares the connection point and
                 // list with the other two events.
                 pSinkHelper = new _DPelnelinProfileControlEvents_SinkHelper();
-                iCookie = 0;
-                this.m_ConnectionPoint.Advise(pSinkHelper, out iCookie);
-                pSinkHelper.m_dwCookie = iCookie;
+                this.m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
                 // Only the CheckPressed field is set, so this sink is matched only by
                 // remove_CheckPressed.
                 pSinkHelper.m_CheckPressedDelegate = obj;
@@ -211,7 +205,6 @@ namespace ValsaVel
         public void add_DropDown(_DPelnelinProfileControlEvents_DropDownEventHandler obj)
         {
             _DPelnelinProfileControlEvents_SinkHelper pSinkHelper;
-            int iCookie;
             bool lockTaken = false;
             try
             {
@@ -221,9 +214,7 @@ namespace ValsaVel
                     Init();
                 }
                 pSinkHelper = new _DPelnelinProfileControlEvents_SinkHelper();
-                iCookie = 0;
-                this.m_ConnectionPoint.Advise(pSinkHelper, out iCookie);
-                pSinkHelper.m_dwCookie = iCookie;
+                this.m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
                 // Only the DropDown field is set, so remove_DropDown is the only method that
                 // matches this sink.
                 pSinkHelper.m_DropDownDelegate = obj;

@@ -37,7 +37,6 @@ namespace ValsaVel
         public void add_ValueChanged(_DPelnelinUnitControlEvents_ValueChangedEventHandler obj)
         {
             _DPelnelinUnitControlEvents_SinkHelper pSinkHelper;
-            int iCookie;
             bool lockTaken = false;
             try
             {
@@ -51,11 +50,9 @@ namespace ValsaVel
                     Init();
                 }
                 pSinkHelper = new _DPelnelinUnitControlEvents_SinkHelper();
-                iCookie = 0;
                 // Each handler gets its own sink. If Advise throws, nothing reaches the list.
-                this.m_ConnectionPoint.Advise(pSinkHelper, out iCookie);
                 // Unadvise later needs exactly this cookie.
-                pSinkHelper.m_dwCookie = iCookie;
+                this.m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
                 pSinkHelper.m_ValueChangedDelegate = obj;
                 // The same delegate added twice gives two sinks, which need two removals.
                 m_aEventSinkHelpers.Add(pSinkHelper);

@@ -49,9 +49,7 @@ namespace ValsaVel
                 }
                 // Each add opens its own connection, so a handler added twice needs two removes.
                 _DPelnelinWeldControlEvents_SinkHelper tmpSinkHelper = new _DPelnelinWeldControlEvents_SinkHelper();
-                int iSinkHelper = 0;
-                m_ConnectionPoint.Advise(tmpSinkHelper, out iSinkHelper);
-                tmpSinkHelper.m_dwCookie = iSinkHelper;
+                m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_SelChangeDelegate = value;
                 m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
