@@ -34,7 +34,7 @@ namespace ValsaVel
         /// <summary>
         /// All six events share one connection point and one helper list.
         /// </summary>
-        public void add_BoltStandardChanged(_DBoltStandardsEvents_BoltStandardChangedEventHandler eventSink)
+        public void add_BoltStandardChanged(_DBoltStandardsEvents_BoltStandardChangedEventHandler value)
         {
             _DBoltStandardsEvents_SinkHelper sinkHelper;
 
@@ -52,7 +52,7 @@ namespace ValsaVel
                 // cookie that was not issued.
                 // Unadvise accepts only this cookie, so it must stay with the helper.
                 m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
-                sinkHelper.m_BoltStandardChangedDelegate = eventSink;
+                sinkHelper.m_BoltStandardChangedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
         } 
@@ -60,7 +60,7 @@ namespace ValsaVel
         /// <summary>
         /// An unknown handler leaves every subscription unchanged.
         /// </summary>
-        public void remove_BoltStandardChanged(_DBoltStandardsEvents_BoltStandardChangedEventHandler eventSink)
+        public void remove_BoltStandardChanged(_DBoltStandardsEvents_BoltStandardChangedEventHandler value)
         {
             lock (this)
             {
@@ -78,7 +78,7 @@ namespace ValsaVel
                     // Only this event's slot is compared, and helpers made for other events hold
                     // null here. Delegates are equal when target and method match, and only the
                     // first matching helper is removed per call.
-                    if (eventSinkHelper.m_BoltStandardChangedDelegate != null && eventSinkHelper.m_BoltStandardChangedDelegate.Equals(eventSink))
+                    if (eventSinkHelper.m_BoltStandardChangedDelegate != null && eventSinkHelper.m_BoltStandardChangedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -101,7 +101,7 @@ namespace ValsaVel
         /// <summary>
         /// Same steps as add_BoltStandardChanged, filling the material slot.
         /// </summary>
-        public void add_BoltMaterialChanged(_DBoltStandardsEvents_BoltMaterialChangedEventHandler eventSink)
+        public void add_BoltMaterialChanged(_DBoltStandardsEvents_BoltMaterialChangedEventHandler value)
         {
             _DBoltStandardsEvents_SinkHelper sinkHelper;
 
@@ -112,7 +112,7 @@ namespace ValsaVel
 
                 sinkHelper = new _DBoltStandardsEvents_SinkHelper();
                 m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
-                sinkHelper.m_BoltMaterialChangedDelegate = eventSink;
+                sinkHelper.m_BoltMaterialChangedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
         } 
@@ -120,7 +120,7 @@ namespace ValsaVel
         /// <summary>
         /// Same steps as remove_BoltStandardChanged, matching the material slot.
         /// </summary>
-        public void remove_BoltMaterialChanged(_DBoltStandardsEvents_BoltMaterialChangedEventHandler eventSink)
+        public void remove_BoltMaterialChanged(_DBoltStandardsEvents_BoltMaterialChangedEventHandler value)
         {
             lock (this)
             {
@@ -132,7 +132,7 @@ namespace ValsaVel
                 {
                     _DBoltStandardsEvents_SinkHelper eventSinkHelper = (_DBoltStandardsEvents_SinkHelper) m_aEventSinkHelpers[index];
 
-                    if (eventSinkHelper.m_BoltMaterialChangedDelegate != null && eventSinkHelper.m_BoltMaterialChangedDelegate.Equals(eventSink))
+                    if (eventSinkHelper.m_BoltMaterialChangedDelegate != null && eventSinkHelper.m_BoltMaterialChangedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -151,7 +151,7 @@ namespace ValsaVel
         /// <summary>
         /// Same steps as add_BoltStandardChanged, filling the set slot.
         /// </summary>
-        public void add_BoltSetChanged(_DBoltStandardsEvents_BoltSetChangedEventHandler eventSink)
+        public void add_BoltSetChanged(_DBoltStandardsEvents_BoltSetChangedEventHandler value)
         {
             _DBoltStandardsEvents_SinkHelper sinkHelper;
 
@@ -162,7 +162,7 @@ namespace ValsaVel
 
                 sinkHelper = new _DBoltStandardsEvents_SinkHelper();
                 m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
-                sinkHelper.m_BoltSetChangedDelegate = eventSink;
+                sinkHelper.m_BoltSetChangedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
         } 
@@ -170,7 +170,7 @@ namespace ValsaVel
         /// <summary>
         /// Same steps as remove_BoltStandardChanged, matching the set slot.
         /// </summary>
-        public void remove_BoltSetChanged(_DBoltStandardsEvents_BoltSetChangedEventHandler eventSink)
+        public void remove_BoltSetChanged(_DBoltStandardsEvents_BoltSetChangedEventHandler value)
         {
             lock (this)
             {
@@ -182,7 +182,7 @@ namespace ValsaVel
                 {
                     _DBoltStandardsEvents_SinkHelper eventSinkHelper = (_DBoltStandardsEvents_SinkHelper) m_aEventSinkHelpers[index];
 
-                    if (eventSinkHelper.m_BoltSetChangedDelegate != null && eventSinkHelper.m_BoltSetChangedDelegate.Equals(eventSink))
+                    if (eventSinkHelper.m_BoltSetChangedDelegate != null && eventSinkHelper.m_BoltSetChangedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -201,7 +201,7 @@ namespace ValsaVel
         /// <summary>
         /// Same steps as add_BoltStandardChanged, filling the diameter slot.
         /// </summary>
-        public void add_BoltDiameterChanged(_DBoltStandardsEvents_BoltDiameterChangedEventHandler eventSink)
+        public void add_BoltDiameterChanged(_DBoltStandardsEvents_BoltDiameterChangedEventHandler value)
         {
             _DBoltStandardsEvents_SinkHelper sinkHelper;
 
@@ -212,7 +212,7 @@ namespace ValsaVel
 
                 sinkHelper = new _DBoltStandardsEvents_SinkHelper();
                 m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
-                sinkHelper.m_BoltDiameterChangedDelegate = eventSink;
+                sinkHelper.m_BoltDiameterChangedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
         } 
@@ -220,7 +220,7 @@ namespace ValsaVel
         /// <summary>
         /// Same steps as remove_BoltStandardChanged, matching the diameter slot.
         /// </summary>
-        public void remove_BoltDiameterChanged(_DBoltStandardsEvents_BoltDiameterChangedEventHandler eventSink)
+        public void remove_BoltDiameterChanged(_DBoltStandardsEvents_BoltDiameterChangedEventHandler value)
         {
             lock (this)
             {
@@ -232,7 +232,7 @@ namespace ValsaVel
                 {
                     _DBoltStandardsEvents_SinkHelper eventSinkHelper = (_DBoltStandardsEvents_SinkHelper) m_aEventSinkHelpers[index];
 
-                    if (eventSinkHelper.m_BoltDiameterChangedDelegate != null && eventSinkHelper.m_BoltDiameterChangedDelegate.Equals(eventSink))
+                    if (eventSinkHelper.m_BoltDiameterChangedDelegate != null && eventSinkHelper.m_BoltDiameterChangedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -251,7 +251,7 @@ namespace ValsaVel
         /// <summary>
         /// Same steps as add_BoltStandardChanged, filling the bolt slot.
         /// </summary>
-        public void add_BoltChanged(_DBoltStandardsEvents_BoltChangedEventHandler eventSink)
+        public void add_BoltChanged(_DBoltStandardsEvents_BoltChangedEventHandler value)
         {
             _DBoltStandardsEvents_SinkHelper sinkHelper;
 
@@ -262,7 +262,7 @@ namespace ValsaVel
 
                 sinkHelper = new _DBoltStandardsEvents_SinkHelper();
                 m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
-                sinkHelper.m_BoltChangedDelegate = eventSink;
+                sinkHelper.m_BoltChangedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
         } 
@@ -270,7 +270,7 @@ namespace ValsaVel
         /// <summary>
         /// Same steps as remove_BoltStandardChanged, matching the bolt slot.
         /// </summary>
-        public void remove_BoltChanged(_DBoltStandardsEvents_BoltChangedEventHandler eventSink)
+        public void remove_BoltChanged(_DBoltStandardsEvents_BoltChangedEventHandler value)
         {
             lock (this)
             {
@@ -282,7 +282,7 @@ namespace ValsaVel
                 {
                     _DBoltStandardsEvents_SinkHelper eventSinkHelper = (_DBoltStandardsEvents_SinkHelper) m_aEventSinkHelpers[index];
 
-                    if (eventSinkHelper.m_BoltChangedDelegate != null && eventSinkHelper.m_BoltChangedDelegate.Equals(eventSink))
+                    if (eventSinkHelper.m_BoltChangedDelegate != null && eventSinkHelper.m_BoltChangedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -301,7 +301,7 @@ namespace ValsaVel
         /// <summary>
         /// Same steps as add_BoltStandardChanged, filling the anchor length slot.
         /// </summary>
-        public void add_AnchorLengthChanged(_DBoltStandardsEvents_AnchorLengthChangedEventHandler eventSink)
+        public void add_AnchorLengthChanged(_DBoltStandardsEvents_AnchorLengthChangedEventHandler value)
         {
             _DBoltStandardsEvents_SinkHelper sinkHelper;
 
@@ -312,7 +312,7 @@ namespace ValsaVel
 
                 sinkHelper = new _DBoltStandardsEvents_SinkHelper();
                 m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
-                sinkHelper.m_AnchorLengthChangedDelegate = eventSink;
+                sinkHelper.m_AnchorLengthChangedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
         } 
@@ -320,7 +320,7 @@ namespace ValsaVel
         /// <summary>
         /// Same steps as remove_BoltStandardChanged, matching the anchor length slot.
         /// </summary>
-        public void remove_AnchorLengthChanged(_DBoltStandardsEvents_AnchorLengthChangedEventHandler eventSink)
+        public void remove_AnchorLengthChanged(_DBoltStandardsEvents_AnchorLengthChangedEventHandler value)
         {
             lock (this)
             {
@@ -332,7 +332,7 @@ namespace ValsaVel
                 {
                     _DBoltStandardsEvents_SinkHelper eventSinkHelper = (_DBoltStandardsEvents_SinkHelper) m_aEventSinkHelpers[index];
 
-                    if (eventSinkHelper.m_AnchorLengthChangedDelegate != null && eventSinkHelper.m_AnchorLengthChangedDelegate.Equals(eventSink))
+                    if (eventSinkHelper.m_AnchorLengthChangedDelegate != null && eventSinkHelper.m_AnchorLengthChangedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);

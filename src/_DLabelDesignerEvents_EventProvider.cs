@@ -35,7 +35,7 @@ namespace ValsaVel
         }
         
         // Method to allow caller to register a delegate to receive events
-        public void add_OnTextChanged(_DLabelDesignerEvents_OnTextChangedEventHandler obj)
+        public void add_OnTextChanged(_DLabelDesignerEvents_OnTextChangedEventHandler value)
         {
             _DLabelDesignerEvents_SinkHelper pSinkHelper;
             bool lockTaken = false;
@@ -55,7 +55,7 @@ namespace ValsaVel
                 // undoing.
                 // Unadvise later requires exactly this cookie.
                 this.m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
-                pSinkHelper.m_OnTextChangedDelegate = obj;
+                pSinkHelper.m_OnTextChangedDelegate = value;
                 // The same delegate added twice gives two sinks, which need two removals.
                 m_aEventSinkHelpers.Add(pSinkHelper);
             }
@@ -69,7 +69,7 @@ namespace ValsaVel
         }
         
         // Method to remove a registered event delegate
-        public void remove_OnTextChanged(_DLabelDesignerEvents_OnTextChangedEventHandler obj)
+        public void remove_OnTextChanged(_DLabelDesignerEvents_OnTextChangedEventHandler value)
         {
             int iEventCounter;
             int iLimit;
@@ -89,7 +89,7 @@ namespace ValsaVel
                     {
                         pSinkHelper = ((_DLabelDesignerEvents_SinkHelper)(m_aEventSinkHelpers[iEventCounter]));
                         if (((pSinkHelper.m_OnTextChangedDelegate != null) 
-                                    && pSinkHelper.m_OnTextChangedDelegate.Equals(obj)))
+                                    && pSinkHelper.m_OnTextChangedDelegate.Equals(value)))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEventCounter);
                             this.m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);

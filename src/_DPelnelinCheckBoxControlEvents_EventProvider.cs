@@ -35,7 +35,7 @@ namespace ValsaVel
         }
         
         // Method to allow caller to register a delegate to receive events
-        public void add_Click(_DPelnelinCheckBoxControlEvents_ClickEventHandler obj)
+        public void add_Click(_DPelnelinCheckBoxControlEvents_ClickEventHandler value)
         {
             _DPelnelinCheckBoxControlEvents_SinkHelper pSinkHelper;
             bool lockTaken = false;
@@ -55,7 +55,7 @@ namespace ValsaVel
                 // list.
                 // Kept because Unadvise needs this cookie.
                 this.m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
-                pSinkHelper.m_ClickDelegate = obj;
+                pSinkHelper.m_ClickDelegate = value;
                 // The same delegate added twice yields two sinks, and each remove call drops one.
                 m_aEventSinkHelpers.Add(pSinkHelper);
             }
@@ -69,7 +69,7 @@ namespace ValsaVel
         }
         
         // Method to remove a registered event delegate
-        public void remove_Click(_DPelnelinCheckBoxControlEvents_ClickEventHandler obj)
+        public void remove_Click(_DPelnelinCheckBoxControlEvents_ClickEventHandler value)
         {
             int iEventCounter;
             int iLimit;
@@ -89,7 +89,7 @@ namespace ValsaVel
                     {
                         pSinkHelper = ((_DPelnelinCheckBoxControlEvents_SinkHelper)(m_aEventSinkHelpers[iEventCounter]));
                         if (((pSinkHelper.m_ClickDelegate != null) 
-                                    && pSinkHelper.m_ClickDelegate.Equals(obj)))
+                                    && pSinkHelper.m_ClickDelegate.Equals(value)))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEventCounter);
                             this.m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);

@@ -35,7 +35,7 @@ namespace ValsaVel
         }
         
         // Method to allow caller to register a delegate to receive events
-        public void add_SelChange(_DPelnelinComboTableControlEvents_SelChangeEventHandler obj)
+        public void add_SelChange(_DPelnelinComboTableControlEvents_SelChangeEventHandler value)
         {
             _DPelnelinComboTableControlEvents_SinkHelper pSinkHelper;
             bool lockTaken = false;
@@ -54,7 +54,7 @@ namespace ValsaVel
                 // If Advise throws, the helper is never listed. The cookie is kept because
                 // Unadvise needs it.
                 this.m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
-                pSinkHelper.m_SelChangeDelegate = obj;
+                pSinkHelper.m_SelChangeDelegate = value;
                 // Adding the same delegate twice creates two sinks, and each remove call drops
                 // one.
                 m_aEventSinkHelpers.Add(pSinkHelper);
@@ -69,7 +69,7 @@ namespace ValsaVel
         }
         
         // Method to remove a registered event delegate
-        public void remove_SelChange(_DPelnelinComboTableControlEvents_SelChangeEventHandler obj)
+        public void remove_SelChange(_DPelnelinComboTableControlEvents_SelChangeEventHandler value)
         {
             int iEventCounter;
             int iLimit;
@@ -89,7 +89,7 @@ namespace ValsaVel
                     {
                         pSinkHelper = ((_DPelnelinComboTableControlEvents_SinkHelper)(m_aEventSinkHelpers[iEventCounter]));
                         if (((pSinkHelper.m_SelChangeDelegate != null) 
-                                    && pSinkHelper.m_SelChangeDelegate.Equals(obj)))
+                                    && pSinkHelper.m_SelChangeDelegate.Equals(value)))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEventCounter);
                             this.m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);

@@ -33,7 +33,7 @@ namespace ValsaVel
         }
         
         // Method to allow caller to register a delegate to receive events
-        public void add_GratingChange(_DPelnelinGratingControlEvents_GratingChangeEventHandler obj)
+        public void add_GratingChange(_DPelnelinGratingControlEvents_GratingChangeEventHandler value)
         {
             _DPelnelinGratingControlEvents_SinkHelper pSinkHelper;
             bool lockTaken = false;
@@ -46,7 +46,7 @@ namespace ValsaVel
                 }
                 pSinkHelper = new _DPelnelinGratingControlEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
-                pSinkHelper.m_GratingChangeDelegate = obj;
+                pSinkHelper.m_GratingChangeDelegate = value;
                 m_aEventSinkHelpers.Add(pSinkHelper);
             }
             finally
@@ -59,7 +59,7 @@ namespace ValsaVel
         }
         
         // Method to remove a registered event delegate
-        public void remove_GratingChange(_DPelnelinGratingControlEvents_GratingChangeEventHandler obj)
+        public void remove_GratingChange(_DPelnelinGratingControlEvents_GratingChangeEventHandler value)
         {
             int iEventCounter;
             int iLimit;
@@ -75,7 +75,7 @@ namespace ValsaVel
                     {
                         pSinkHelper = ((_DPelnelinGratingControlEvents_SinkHelper)(m_aEventSinkHelpers[iEventCounter]));
                         if (((pSinkHelper.m_GratingChangeDelegate != null) 
-                                    && pSinkHelper.m_GratingChangeDelegate.Equals(obj)))
+                                    && pSinkHelper.m_GratingChangeDelegate.Equals(value)))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEventCounter);
                             this.m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -101,7 +101,7 @@ namespace ValsaVel
         }
         
         // Method to allow caller to register a delegate to receive events
-        public void add_DropDown(_DPelnelinGratingControlEvents_DropDownEventHandler obj)
+        public void add_DropDown(_DPelnelinGratingControlEvents_DropDownEventHandler value)
         {
             _DPelnelinGratingControlEvents_SinkHelper pSinkHelper;
             bool lockTaken = false;
@@ -114,7 +114,7 @@ namespace ValsaVel
                 }
                 pSinkHelper = new _DPelnelinGratingControlEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
-                pSinkHelper.m_DropDownDelegate = obj;
+                pSinkHelper.m_DropDownDelegate = value;
                 m_aEventSinkHelpers.Add(pSinkHelper);
             }
             finally
@@ -127,7 +127,7 @@ namespace ValsaVel
         }
         
         // Method to remove a registered event delegate
-        public void remove_DropDown(_DPelnelinGratingControlEvents_DropDownEventHandler obj)
+        public void remove_DropDown(_DPelnelinGratingControlEvents_DropDownEventHandler value)
         {
             int iEventCounter;
             int iLimit;
@@ -143,7 +143,7 @@ namespace ValsaVel
                     {
                         pSinkHelper = ((_DPelnelinGratingControlEvents_SinkHelper)(m_aEventSinkHelpers[iEventCounter]));
                         if (((pSinkHelper.m_DropDownDelegate != null) 
-                                    && pSinkHelper.m_DropDownDelegate.Equals(obj)))
+                                    && pSinkHelper.m_DropDownDelegate.Equals(value)))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEventCounter);
                             this.m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);

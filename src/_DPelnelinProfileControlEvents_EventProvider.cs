@@ -39,7 +39,7 @@ namespace ValsaVel
         }
         
         // Method to allow caller to register a delegate to receive events
-        public void add_ProfileChanged(_DPelnelinProfileControlEvents_ProfileChangedEventHandler obj)
+        public void add_ProfileChanged(_DPelnelinProfileControlEvents_ProfileChangedEventHandler value)
         {
             _DPelnelinProfileControlEvents_SinkHelper pSinkHelper;
             bool lockTaken = false;
@@ -61,7 +61,7 @@ namespace ValsaVel
                 this.m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
                 // One sink helper type serves all three events of this control. Only this event's
                 // field is set, which is how the remove methods tell sinks apart.
-                pSinkHelper.m_ProfileChangedDelegate = obj;
+                pSinkHelper.m_ProfileChangedDelegate = value;
                 // Adding the same delegate twice yields two sinks, so it has to be removed twice.
                 m_aEventSinkHelpers.Add(pSinkHelper);
             }
@@ -75,7 +75,7 @@ namespace ValsaVel
         }
         
         // Method to remove a registered event delegate
-        public void remove_ProfileChanged(_DPelnelinProfileControlEvents_ProfileChangedEventHandler obj)
+        public void remove_ProfileChanged(_DPelnelinProfileControlEvents_ProfileChangedEventHandler value)
         {
             int iEventCounter;
             int iLimit;
@@ -97,7 +97,7 @@ namespace ValsaVel
                         // Delegate equality compares target and method. Only the earliest matching
                         // sink is removed per call.
                         if (((pSinkHelper.m_ProfileChangedDelegate != null) 
-                                    && pSinkHelper.m_ProfileChangedDelegate.Equals(obj)))
+                                    && pSinkHelper.m_ProfileChangedDelegate.Equals(value)))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEventCounter);
                             this.m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -128,7 +128,7 @@ namespace ValsaVel
         }
         
         // Method to allow caller to register a delegate to receive events
-        public void add_CheckPressed(_DPelnelinProfileControlEvents_CheckPressedEventHandler obj)
+        public void add_CheckPressed(_DPelnelinProfileControlEvents_CheckPressedEventHandler value)
         {
             _DPelnelinProfileControlEvents_SinkHelper pSinkHelper;
             bool lockTaken = false;
@@ -145,7 +145,7 @@ namespace ValsaVel
                 this.m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
                 // Only the CheckPressed field is set, so this sink is matched only by
                 // remove_CheckPressed.
-                pSinkHelper.m_CheckPressedDelegate = obj;
+                pSinkHelper.m_CheckPressedDelegate = value;
                 m_aEventSinkHelpers.Add(pSinkHelper);
             }
             finally
@@ -158,7 +158,7 @@ namespace ValsaVel
         }
         
         // Method to remove a registered event delegate
-        public void remove_CheckPressed(_DPelnelinProfileControlEvents_CheckPressedEventHandler obj)
+        public void remove_CheckPressed(_DPelnelinProfileControlEvents_CheckPressedEventHandler value)
         {
             int iEventCounter;
             int iLimit;
@@ -174,7 +174,7 @@ namespace ValsaVel
                     {
                         pSinkHelper = ((_DPelnelinProfileControlEvents_SinkHelper)(m_aEventSinkHelpers[iEventCounter]));
                         if (((pSinkHelper.m_CheckPressedDelegate != null) 
-                                    && pSinkHelper.m_CheckPressedDelegate.Equals(obj)))
+                                    && pSinkHelper.m_CheckPressedDelegate.Equals(value)))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEventCounter);
                             this.m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -202,7 +202,7 @@ namespace ValsaVel
         }
         
         // Method to allow caller to register a delegate to receive events
-        public void add_DropDown(_DPelnelinProfileControlEvents_DropDownEventHandler obj)
+        public void add_DropDown(_DPelnelinProfileControlEvents_DropDownEventHandler value)
         {
             _DPelnelinProfileControlEvents_SinkHelper pSinkHelper;
             bool lockTaken = false;
@@ -217,7 +217,7 @@ namespace ValsaVel
                 this.m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
                 // Only the DropDown field is set, so remove_DropDown is the only method that
                 // matches this sink.
-                pSinkHelper.m_DropDownDelegate = obj;
+                pSinkHelper.m_DropDownDelegate = value;
                 m_aEventSinkHelpers.Add(pSinkHelper);
             }
             finally
@@ -230,7 +230,7 @@ namespace ValsaVel
         }
         
         // Method to remove a registered event delegate
-        public void remove_DropDown(_DPelnelinProfileControlEvents_DropDownEventHandler obj)
+        public void remove_DropDown(_DPelnelinProfileControlEvents_DropDownEventHandler value)
         {
             int iEventCounter;
             int iLimit;
@@ -246,7 +246,7 @@ namespace ValsaVel
                     {
                         pSinkHelper = ((_DPelnelinProfileControlEvents_SinkHelper)(m_aEventSinkHelpers[iEventCounter]));
                         if (((pSinkHelper.m_DropDownDelegate != null) 
-                                    && pSinkHelper.m_DropDownDelegate.Equals(obj)))
+                                    && pSinkHelper.m_DropDownDelegate.Equals(value)))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEventCounter);
                             this.m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);

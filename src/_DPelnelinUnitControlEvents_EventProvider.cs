@@ -34,7 +34,7 @@ namespace ValsaVel
         }
         
         // Method to allow caller to register a delegate to receive events
-        public void add_ValueChanged(_DPelnelinUnitControlEvents_ValueChangedEventHandler obj)
+        public void add_ValueChanged(_DPelnelinUnitControlEvents_ValueChangedEventHandler value)
         {
             _DPelnelinUnitControlEvents_SinkHelper pSinkHelper;
             bool lockTaken = false;
@@ -53,7 +53,7 @@ namespace ValsaVel
                 // Each handler gets its own sink. If Advise throws, nothing reaches the list.
                 // Unadvise later needs exactly this cookie.
                 this.m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
-                pSinkHelper.m_ValueChangedDelegate = obj;
+                pSinkHelper.m_ValueChangedDelegate = value;
                 // The same delegate added twice gives two sinks, which need two removals.
                 m_aEventSinkHelpers.Add(pSinkHelper);
             }
@@ -67,7 +67,7 @@ namespace ValsaVel
         }
         
         // Method to remove a registered event delegate
-        public void remove_ValueChanged(_DPelnelinUnitControlEvents_ValueChangedEventHandler obj)
+        public void remove_ValueChanged(_DPelnelinUnitControlEvents_ValueChangedEventHandler value)
         {
             int iEventCounter;
             int iLimit;
@@ -87,7 +87,7 @@ namespace ValsaVel
                     {
                         pSinkHelper = ((_DPelnelinUnitControlEvents_SinkHelper)(m_aEventSinkHelpers[iEventCounter]));
                         if (((pSinkHelper.m_ValueChangedDelegate != null) 
-                                    && pSinkHelper.m_ValueChangedDelegate.Equals(obj)))
+                                    && pSinkHelper.m_ValueChangedDelegate.Equals(value)))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEventCounter);
                             this.m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
