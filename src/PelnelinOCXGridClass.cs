@@ -62,7 +62,7 @@ namespace ValsaVel {
         
         /// <summary>
         /// The alias keeps the type library's own enum name, eColumnType, and not the ColumnType
-        /// enum declared in this file. Any mapping between the two has to go through their numeric
+        /// enum in ColumnType.cs. Any mapping between the two has to go through their numeric
         /// values.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -7,7 +7,7 @@ namespace ValsaVel {
 
     /// <summary>
     /// COM wrapper for the native weld picker. It has the same extern, PreserveSig pattern as the
-    /// grid class above.
+    /// grid class, PelnelinOCXGridClass.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
